@@ -1,21 +1,8 @@
 using System.Windows.Forms;
 using ELLATRO.SSQuickTuner.Model;
 using ELLATRO.SSQuickTuner.Common;
-using ELLATRO.SSQuickTuner.Common.Enum;
-using ELLATRO.SSQuickTuner.Common.FileHelper;
-using ELLATRO.SSQuickTuner.Common.StringHelper;
 using ELLATRO.SSQuickTuner.BLL;
 using ELLATRO.SSQuickTuner.Common.AppEnum;
-using ELLATRO.SQuickTunner.MServoProtocol.Data;
-using FormUpdateMessage = ELLATRO.SSQuickTuner.AppMain.CommonUI.FormUpdateMessage;
-using FormPasswordLevel2 = ELLATRO.SSQuickTuner.AppMain.CommonUI.FormPasswordLevel2;
-using FormHelp = ELLATRO.SSQuickTuner.AppMain.CommonUI.FormHelp;
-using FormLogMessage = ELLATRO.SSQuickTuner.AppMain.CommonUI.FormLogMessage;
-using FormCommonPopup = ELLATRO.SSQuickTuner.AppMain.CommonUI.FormCommonPopup;
-using FormForceStop = ELLATRO.SSQuickTuner.AppMain.CommonUI.FormForceStop;
-using FormAbout = ELLATRO.SSQuickTuner.AppMain.CommonUI.FormAbout;
-using RegisterPage = ELLATRO.SSQuickTuner.AppMain.CommonUI.RegisterPage;
-using DateTimeHelper = ELLATRO.SSQuickTuner.Common.DateTimeHelper;
 using ELLATRO.SSQuickTuner.AppMain.CommonUI;
 
 namespace ELLATRO.SSQuickTuner.AppMain

@@ -2,16 +2,7 @@ using System.Windows.Forms;
 using ELLATRO.SSQuickTuner.Common;
 using ELLATRO.WinControl;
 using ELLATRO.SSQuickTuner.BLL;
-using ELLATRO.SSQuickTuner.Common.Factories;
-using ELLATRO.SSQuickTuner.Common.AppInit;
 using ELLATRO.SSQuickTuner.Model;
-using ELLATRO.SSQuickTuner.UIClassLib.Methods;
-using ELLATRO.WinControlForMServo;
-using ELLATRO.QProgramPlatform;
-using C1.Win.C1FlexGrid;
-using ELLATRO.Utility;
-using ELLATRO.ControlHelper;
-using C1.Win.C1FlexGrid.Classic;
 using System.Configuration;
 using ELLATRO.SSQuickTuner.Common.AppEnum;
 

@@ -129,7 +129,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
                     BindInputOption6X3Y_12();
                     BindInputOption6X3Y_3478();
                     BindOutputOption6X3Y();
-                    DisplayInputOption6X3Y(configData);
+                    DisplayInputOption6X3Y_3478(configData);
                     DisplayOutputOption6X3Y(configData);
                 }
                 else if (inputOutputHelper.IOSettings8X4YVisible)
@@ -231,7 +231,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
                     // these lists alone.
                     BindInputOption5X2Y_STF_34578();
                     BindOutputOption5X2Y_STF();
-                    DisplayInputOption5X2Y_STF(configData);
+                    DisplayInputOption5X2Y_STF_34578(configData);
                     DisplayOutputOption5X2Y_STF(configData);
                 }
                 else if (inputOutputHelper.IOSettings5X3Y_STF4AxisVisible)
@@ -240,7 +240,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
                     Build5X3Y_STF4Axis_IO_ConfigurationToOtherConfigDataInfo(ref configData);
                     BindInputOption5X3Y_STF4Axis_34578();
                     BindOutputOption5X3Y_STF4Axis();
-                    DisplayInputOption5X3Y_STF4Axis(configData);
+                    DisplayInputOption5X3Y_STF4Axis_34578(configData);
                     DisplayOutputOption5X3Y_STF4Axis(configData);
                 }
                 else if (inputOutputHelper.IOSettings3X2Y_STF4AxisVisible)

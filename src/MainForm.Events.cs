@@ -5,9 +5,7 @@ using ELLATRO.SSQuickTuner.BLL;
 using ELLATRO.SSQuickTuner.Common;
 using ELLATRO.SSQuickTuner.Model;
 using ELLATRO.WinControl;
-using ELLATRO.Win4;
 using ELLATRO.SSQuickTuner.BLL.Device;
-using ELLATRO.Globalization4;
 
 
 namespace ELLATRO.SSQuickTuner.AppMain

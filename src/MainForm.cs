@@ -7,7 +7,6 @@ using ELLATRO.SSQuickTuner.BLL;
 using ELLATRO.WinControl;
 using ELLATRO.Comm;
 using ELLATRO.SSQuickTuner.Model;
-using ELLATRO.Win4;
 
 
 namespace ELLATRO.SSQuickTuner.AppMain

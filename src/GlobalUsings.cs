@@ -1,0 +1,1 @@
+global using AppEnum = ELLATRO.SSQuickTuner.Common.AppEnum;
