@@ -10,91 +10,74 @@ namespace ELLATRO.WinControl
     {
     }
 
-    public class VelocityViewer : UserControl
+    /// <summary>Shows a value kept per second, in the per-second or the per-minute unit.</summary>
+    public class UnitViewer : UserControl
     {
         private readonly Label label = new Label();
+        private readonly string perSecondUnit;
+        private readonly string perMinuteUnit;
         private double value;
-        private bool isRPS = true;
+        protected bool perSecond = true;
 
-        public VelocityViewer()
+        protected UnitViewer(string perSecondUnit, string perMinuteUnit)
         {
+            this.perSecondUnit = perSecondUnit;
+            this.perMinuteUnit = perMinuteUnit;
             label.Dock = DockStyle.Fill;
             label.TextAlign = ContentAlignment.MiddleLeft;
             Controls.Add(label);
-            UpdateLabel();
+            SetPerSecond(true);
         }
 
         public double Value
         {
             get { return value; }
-            set { this.value = value; UpdateLabel(); }
+            set { this.value = value; SetPerSecond(perSecond); }
         }
 
-        public bool IsRPS
-        {
-            get { return isRPS; }
-            set { isRPS = value; UpdateLabel(); }
-        }
-
-        public string UnitText => isRPS ? "rps" : "rpm";
+        public string UnitText => perSecond ? perSecondUnit : perMinuteUnit;
 
         public string DisplayText => label.Text;
 
-        private void UpdateLabel()
+        protected void SetPerSecond(bool isPerSecond)
         {
-            double shown = isRPS ? value : value * 60;
+            perSecond = isPerSecond;
+            double shown = perSecond ? value : value * 60;
             label.Text = shown.ToString("0.###", CultureInfo.InvariantCulture) + " " + UnitText;
         }
     }
 
-    public class AccelerationViewer : UserControl
+    public class VelocityViewer : UnitViewer
     {
-        private readonly Label label = new Label();
-        private double value;
-        private bool isRPSS = true;
+        public VelocityViewer() : base("rps", "rpm") { }
 
-        public AccelerationViewer()
-        {
-            label.Dock = DockStyle.Fill;
-            label.TextAlign = ContentAlignment.MiddleLeft;
-            Controls.Add(label);
-            UpdateLabel();
-        }
-
-        public double Value
-        {
-            get { return value; }
-            set { this.value = value; UpdateLabel(); }
-        }
-
-        public bool IsRPSS
-        {
-            get { return isRPSS; }
-            set { isRPSS = value; UpdateLabel(); }
-        }
-
-        public string UnitText => isRPSS ? "rps/s" : "rpm/s";
-
-        public string DisplayText => label.Text;
-
-        private void UpdateLabel()
-        {
-            double shown = isRPSS ? value : value * 60;
-            label.Text = shown.ToString("0.###", CultureInfo.InvariantCulture) + " " + UnitText;
-        }
+        public bool IsRPS { get { return perSecond; } set { SetPerSecond(value); } }
     }
 
-    public class VelocityEditor : UserControl
+    public class AccelerationViewer : UnitViewer
+    {
+        public AccelerationViewer() : base("rps/s", "rpm/s") { }
+
+        public bool IsRPSS { get { return perSecond; } set { SetPerSecond(value); } }
+    }
+
+    /// <summary>Edits a value kept per second, shown in the per-second or the per-minute unit, capped by Maximum.</summary>
+    public class UnitEditor : UserControl
     {
         private readonly NumericUpDown numeric = new NumericUpDown();
         private readonly Label unitLabel = new Label();
+        private readonly string perSecondUnit;
+        private readonly string perMinuteUnit;
         private double value;
-        private double maximum = 100;
-        private bool isRPS = true;
+        private double maximum;
+        protected bool perSecond = true;
         private bool updating;
 
-        public VelocityEditor()
+        protected UnitEditor(string perSecondUnit, string perMinuteUnit, double maximum)
         {
+            this.perSecondUnit = perSecondUnit;
+            this.perMinuteUnit = perMinuteUnit;
+            this.maximum = maximum;
             numeric.DecimalPlaces = 3;
             numeric.Dock = DockStyle.Fill;
             unitLabel.Dock = DockStyle.Right;
@@ -103,32 +86,27 @@ namespace ELLATRO.WinControl
             Controls.Add(numeric);
             Controls.Add(unitLabel);
             numeric.ValueChanged += Numeric_ValueChanged;
-            UpdateEditor();
+            SetPerSecond(true);
         }
 
         public double Value
         {
             get { return value; }
-            set { this.value = Math.Max(0, Math.Min(value, maximum)); UpdateEditor(); }
+            set { this.value = Math.Max(0, Math.Min(value, maximum)); SetPerSecond(perSecond); }
         }
 
         public double Maximum
         {
             get { return maximum; }
-            set { maximum = value; this.value = Math.Max(0, Math.Min(this.value, maximum)); UpdateEditor(); }
+            set { maximum = value; Value = this.value; }
         }
 
-        public bool IsRPS
-        {
-            get { return isRPS; }
-            set { isRPS = value; UpdateEditor(); }
-        }
+        public string UnitText => perSecond ? perSecondUnit : perMinuteUnit;
 
-        public string UnitText => isRPS ? "rps" : "rpm";
-
-        private void UpdateEditor()
+        protected void SetPerSecond(bool isPerSecond)
         {
-            double factor = isRPS ? 1 : 60;
+            perSecond = isPerSecond;
+            double factor = perSecond ? 1 : 60;
             updating = true;
             numeric.Maximum = (decimal)(maximum * factor);
             numeric.Value = Math.Min(numeric.Maximum, (decimal)(value * factor));
@@ -140,69 +118,22 @@ namespace ELLATRO.WinControl
         {
             if (!updating)
             {
-                value = (double)numeric.Value / (isRPS ? 1 : 60);
+                value = (double)numeric.Value / (perSecond ? 1 : 60);
             }
         }
     }
 
-    public class AccelerationEditor : UserControl
+    public class VelocityEditor : UnitEditor
     {
-        private readonly NumericUpDown numeric = new NumericUpDown();
-        private readonly Label unitLabel = new Label();
-        private double value;
-        private double maximum = 3000;
-        private bool isRPSS = true;
-        private bool updating;
+        public VelocityEditor() : base("rps", "rpm", 100) { }
 
-        public AccelerationEditor()
-        {
-            numeric.DecimalPlaces = 3;
-            numeric.Dock = DockStyle.Fill;
-            unitLabel.Dock = DockStyle.Right;
-            unitLabel.AutoSize = true;
-            unitLabel.TextAlign = ContentAlignment.MiddleLeft;
-            Controls.Add(numeric);
-            Controls.Add(unitLabel);
-            numeric.ValueChanged += Numeric_ValueChanged;
-            UpdateEditor();
-        }
+        public bool IsRPS { get { return perSecond; } set { SetPerSecond(value); } }
+    }
 
-        public double Value
-        {
-            get { return value; }
-            set { this.value = Math.Max(0, Math.Min(value, maximum)); UpdateEditor(); }
-        }
+    public class AccelerationEditor : UnitEditor
+    {
+        public AccelerationEditor() : base("rps/s", "rpm/s", 3000) { }
 
-        public double Maximum
-        {
-            get { return maximum; }
-            set { maximum = value; this.value = Math.Max(0, Math.Min(this.value, maximum)); UpdateEditor(); }
-        }
-
-        public bool IsRPSS
-        {
-            get { return isRPSS; }
-            set { isRPSS = value; UpdateEditor(); }
-        }
-
-        public string UnitText => isRPSS ? "rps/s" : "rpm/s";
-
-        private void UpdateEditor()
-        {
-            double factor = isRPSS ? 1 : 60;
-            updating = true;
-            numeric.Maximum = (decimal)(maximum * factor);
-            numeric.Value = Math.Min(numeric.Maximum, (decimal)(value * factor));
-            updating = false;
-            unitLabel.Text = UnitText;
-        }
-
-        private void Numeric_ValueChanged(object sender, EventArgs e)
-        {
-            if (!updating)
-            {
-                value = (double)numeric.Value / (isRPSS ? 1 : 60);
-            }
-        }
+        public bool IsRPSS { get { return perSecond; } set { SetPerSecond(value); } }
     }
 }
