@@ -157,5 +157,54 @@ namespace ELLATRO.SSQuickTuner.Common.AppEnum
         TimingOut = 11
     }
 
+    /// <summary>
+    /// X1、X2 脉冲输入类型（不存入配置）
+    /// </summary>
+    public enum InputOption6X3Y_1
+    {
+        Step = 1,
+        CWPulse = 2,
+        AQuadrature = 3
+    }
+
+    public enum InputOption6X3Y_2
+    {
+        Direction = 1,
+        CCWPulse = 2,
+        BQuadrature = 3
+    }
+
+    /// <summary>
+    /// Y1：报警输出（ALARM_OUTPUT）
+    /// </summary>
+    public enum OutputOption8X4Y_1
+    {
+        ClosedOnFault = 1,
+        OpenOnFault = 2,
+        NotUsed = 3
+    }
+
+    /// <summary>
+    /// Y2：刹车输出（BRAKE_OUTPUT）
+    /// </summary>
+    public enum OutputOption8X4Y_2
+    {
+        ClosedToReleaseBrake = 1,
+        OpenToReleaseBrake = 2,
+        NotUsed = 3
+    }
+
+    /// <summary>
+    /// Y3、Y4：运动输出（MOTION_OUTPUT3、4），值即代码
+    /// </summary>
+    public enum OutputOption8X4Y_3
+    {
+        OpenWhenInStaticPositionError = 1,
+        ClosedWhenInStaticPositionError = 2,
+        NotUsed = 3,
+        ClosedWhenInDynamicPositionError = 9,
+        OpenWhenInDynamicPositionError = 10
+    }
+
     #endregion
 }
