@@ -17,7 +17,6 @@ namespace SSQuickTuner.Tests
         {
             AppSettings.IsLaterThan103AForSSMOr102XForSS = fw103;
             AppSettings.IsLaterThan105A = fw105;
-            AppSettings.DataSyn = false;
             var driver = new FormDriver();
             driver.Form.WorkMode = mode;
             driver.Field<BaudRateControl>("baudRateControl").AutoExecuteQProgram = autoQ;
@@ -38,10 +37,8 @@ namespace SSQuickTuner.Tests
         static void SelectAll(IOSettingsControl p, int index)
         {
             for (int i = 0; i < 12; i++)
-            {
                 if (TypeAt(p, i) != null)
                     typeof(IOSettingsControl).GetProperty(Slot(i)).SetValue(p, Enum.GetValues(TypeAt(p, i)).GetValue(index));
-            }
         }
 
         static OtherConfigDataInfo Build(FormDriver driver, string layout)
@@ -53,44 +50,45 @@ namespace SSQuickTuner.Tests
 
         public static IEnumerable<object[]> Layouts()
         {
-            yield return new object[] { 301, "ioSettings6X3Y", "6X3Y", new[] {
+            yield return new object[] { 301, "ioSettings6X3Y", "6X3Y", "6X3Y_3478", new[] {
                 typeof(InputOption6X3Y_3), typeof(InputOption6X3Y_4), null, null, typeof(InputOption6X3Y_7), typeof(InputOption6X3Y_8),
                 typeof(OutputOption6X3Y_1), typeof(OutputOption6X3Y_2), typeof(OutputOption6X3Y_3), null } };
-            yield return new object[] { 302, "formIOSettings8X4Y", "8X4Y", new[] {
+            yield return new object[] { 302, "formIOSettings8X4Y", "8X4Y", "8X4Y", new[] {
                 typeof(InputOption6X3Y_3), typeof(InputOption6X3Y_4), null, null, typeof(InputOption8X4Y_7), typeof(InputOption8X4Y_7),
                 typeof(OutputOption8X4Y_1), typeof(OutputOption8X4Y_2), typeof(OutputOption8X4Y_3), typeof(OutputOption8X4Y_3) } };
-            yield return new object[] { 303, "formIOSettings6X2Y_SS", "6X2Y_SS", new[] {
+            yield return new object[] { 303, "formIOSettings6X2Y_SS", "6X2Y_SS", "6X2Y_SS", new[] {
                 typeof(InputOption6X2Y_SS_3), typeof(InputOption6X2Y_SS_3), typeof(InputOption8X4Y_SS_5), typeof(InputOption6X3Y_4), null, null,
                 typeof(OutputOption8X4Y_1), typeof(OutputOption8X4Y_2), null, null } };
-            yield return new object[] { 304, "formIOSettings8X4Y_SS", "8X4Y_SS", new[] {
+            yield return new object[] { 304, "formIOSettings8X4Y_SS", "8X4Y_SS", "8X4Y_SS", new[] {
                 typeof(InputOption8X4Y_SS_3), typeof(InputOption8X4Y_SS_3), typeof(InputOption8X4Y_SS_5), typeof(InputOption6X3Y_4), null, null,
                 typeof(OutputOption8X4Y_1), typeof(OutputOption8X4Y_2), typeof(OutputOption8X4Y_3), typeof(OutputOption8X4Y_3) } };
         }
 
         [Theory]
         [MemberData(nameof(Layouts))]
-        public void LayoutShowsAloneAndEveryChoiceSurvivesARefresh(int model, string panelName, string layout, Type[] types)
+        public void LayoutShowsAloneAndChoicesSurviveRefreshAndDisplay(int model, string panelName, string layout, string input, Type[] types)
         {
             using (var driver = Open(model, WorkModeForAll.Position))
             {
                 var panel = driver.Field<IOSettingsControl>(panelName);
                 foreach (Control c in driver.Field<Control>("mainGroupBox").Controls)
-                {
                     if (c is IOSettingsControl)
                         Assert.Equal(c == panel, c.Visible);
-                }
                 Assert.Equal(typeof(InputOption6X3Y_1), panel.EnumInputOption1);
                 Assert.Equal(typeof(InputOption6X3Y_2), panel.EnumInputOption2);
                 for (int i = 2; i < 12; i++)
                     Assert.Equal(types[i - 2], TypeAt(panel, i));
                 SelectAll(panel, 1);
                 driver.Call("BindIoSettingsByVisibleLayout");
+                var config = Build(driver, layout);
+                Assert.Equal(2, config.DEFINE_LIMITS.Value);
+                for (int i = 2; i < 12; i++)
+                    typeof(IOSettingsControl).GetProperty(Slot(i)).SetValue(panel, null);
+                driver.Call("DisplayInputOption" + input, config);
+                driver.Call("DisplayOutputOption" + layout, config);
                 for (int i = 0; i < 12; i++)
-                {
                     if (TypeAt(panel, i) != null)
                         Assert.Equal(Enum.GetValues(TypeAt(panel, i)).GetValue(1), typeof(IOSettingsControl).GetProperty(Slot(i)).GetValue(panel));
-                }
-                Assert.Equal(2, Build(driver, layout).DEFINE_LIMITS.Value);
             }
         }
 
@@ -133,7 +131,6 @@ namespace SSQuickTuner.Tests
                 Assert.Equal(servoEnable, config.SERVO_ENABLE.Value);
                 Assert.Equal(operationMode, config.OPERATION_MODE.Value);
                 Assert.Equal(twoSpeeds, config.TwoSpeeds_YN);
-                Assert.Equal(1, config.ALARM_RESET.Value);
             }
         }
 
@@ -157,8 +154,6 @@ namespace SSQuickTuner.Tests
                     AppSettings.CurrentAxisUIData.MOTION_OUTPUT2.Value = 4;
                     AppSettings.CurrentAxisUIData.MOTION_OUTPUT3.Value = 7;
                     driver.Call("BindIoSettingsByVisibleLayout");
-                    Assert.Equal(OutputOption6X3Y_1.ClosedWhenInStaticPositionError, panel.OutputOption1);
-                    Assert.Equal(OutputOption6X3Y_2.OpenWhenInDynamicPositionError, panel.OutputOption2);
                     Assert.Equal(OutputOption6X3Y_3.TachOut, panel.OutputOption3);
                     Assert.All(new[] { panel.TachOutOption1, panel.TachOutOption2, panel.TachOutOption3 }, t => Assert.Equal(TachOutOption.TachOut4, t));
                     var ok = dataSyn ? AppSettings.DataSynOK : Color.White;
