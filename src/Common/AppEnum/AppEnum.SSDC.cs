@@ -93,5 +93,93 @@ namespace ELLATRO.SSQuickTuner.Common.AppEnum
         EmgStopWhenOpenNoAlarm = 8
     }
 
+    public enum InputOption8X4Y_SSDC_1
+    {
+        Step = 0
+    }
+
+    public enum InputOption8X4Y_SSDC_2
+    {
+        Direction = 0
+    }
+
+    public enum InputOption8X4Y_SSDC_4
+    {
+        LimitWhenClosed = 1,
+        LimitWhenOpen = 2,
+        NotUsed = 3
+    }
+
+    public enum InputOption4X3Y_SSDC_4
+    {
+        AlarmResetWhenClosed = 1,
+        AlarmResetWhenOpen = 2,
+        NotUsed = 3
+    }
+
+    public enum InputOption8X4Y_SSDC_7
+    {
+        NotUsed = 3
+    }
+
+    public enum InputOption8X4Y_SSDC_8
+    {
+        NotUsed = 3
+    }
+
+    public enum InputOption4X3Y_SSDC_2
+    {
+        LimitWhenClosed = 1,
+        LimitWhenOpen = 2,
+        NotUsed = 3
+    }
+
+    public enum InputOption3X2Y_TSMX08_STD_1
+    {
+        NotUsed = 3
+    }
+
+    public enum InputOption3X2Y_TSMX08_STD_2
+    {
+        NotUsed = 3
+    }
+
+    public enum InputOption8X4Y_TSMX_4_EC
+    {
+        LimitWhenClosed = 1,
+        LimitWhenOpen = 2,
+        NotUsed = 3
+    }
+
+    public enum InputOption8X4Y_TSMX_8
+    {
+        LimitWhenClosed = 1,
+        LimitWhenOpen = 2,
+        NotUsed = 3
+    }
+
+    public enum OutputOption8X4Y_SSDC_1
+    {
+        ClosedOnFault = 1,
+        OpenOnFault = 2,
+        NotUsed = 3
+    }
+
+    public enum OutputOption8X4Y_SSDC_2
+    {
+        ClosedToReleaseBrake = 1,
+        OpenToReleaseBrake = 2,
+        NotUsed = 3
+    }
+
+    public enum OutputOption8X4Y_SSDC_3
+    {
+        OpenWhenInStaticPositionError = 1,
+        ClosedWhenInStaticPositionError = 2,
+        NotUsed = 3,
+        ClosedWhenInDynamicPositionError = 9,
+        OpenWhenInDynamicPositionError = 10
+    }
+
     #endregion
 }
