@@ -12,6 +12,31 @@ namespace ELLATRO.SSQuickTuner.Common.AppEnum
         NotUsed = 3
     }
 
+    public enum InputOption2X1Y_STF_2
+    {
+        LimitWhenClosed = 1,
+        LimitWhenOpen = 2,
+        NotUsed = 3
+    }
+
+    /// <summary>
+    /// 不存入配置的输入（X1、X2、X6）
+    /// </summary>
+    public enum InputOption8X4Y_STF_1
+    {
+        NotUsed = 3
+    }
+
+    public enum InputOption8X4Y_STF_2
+    {
+        NotUsed = 3
+    }
+
+    public enum InputOption8X4Y_STF_6
+    {
+        NotUsed = 3
+    }
+
     public enum InputOption8X4Y_STF_3
     {
         LimitWhenClosed = 1,
