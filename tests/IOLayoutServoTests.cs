@@ -28,6 +28,8 @@ namespace SSQuickTuner.Tests
             var driver = new FormDriver();
             driver.Form.WorkMode = mode;
             driver.Field<BaudRateControl>("baudRateControl").AutoExecuteQProgram = autoQ;
+            // A TXM34 row comes from the plain model of the same number, so Bind has to clear inputs 1 and 2.
+            Assert.True((bool)driver.Call("SetDriveModelNo", modelNo, 1, true));
             Assert.True((bool)driver.Call("SetDriveModelNo", modelNo, sharedNo, true));
             return driver;
         }
@@ -134,6 +136,7 @@ namespace SSQuickTuner.Tests
                     foreach (string slot in choices.Keys)
                     {
                         SetValue(panel, slot, null);
+                        Assert.False((bool)driver.Call(BuildName(layout), new object[] { new OtherConfigDataInfo(false) }));
                     }
                     driver.Call("DisplayInputOption" + layout, config);
                     driver.Call("DisplayOutputOption" + layout, config);
