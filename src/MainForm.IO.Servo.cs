@@ -181,7 +181,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
         }
 
         /// <summary>
-        /// 绑定 5X3Y 输入1~5 的枚举类型；TXM34 系列限位在输入4，输入1、2不可配置
+        /// 绑定 5X3Y 输入；TXM34 系列限位在输入4，无输入1、2
         /// </summary>
         public void BindInputOption5X3Y()
         {
@@ -389,7 +389,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
                 return false;
             }
 
-            //限位：BuildDefineLimitToOtherConfigDataInfo 不读此面板，输入1、2一样
+            //BuildDefineLimitToOtherConfigDataInfo 不读此面板
             otherConfigDataInfo.DEFINE_LIMITS.Value = (int)(InputOption4X2Y_CSM_1)formIOSettings4X2Y_CSM.InputOption1;
 
             otherConfigDataInfo.SERVO_ENABLE.Value = (int)(InputOption3X1Y_3)formIOSettings4X2Y_CSM.InputOption3;
@@ -491,7 +491,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
             formIOSettings3X1Y.InputOption3 = (Enum)Enum.ToObject(formIOSettings3X1Y.EnumInputOption3, otherConfigDataInfo.SERVO_ENABLE.Value);
             if (formIOSettings3X1Y.EnumInputOption3 == typeof(InputOption3X1Y_3ForSCLMode) && (otherConfigDataInfo.OPERATION_MODE.Value == 5 || otherConfigDataInfo.OPERATION_MODE.Value == 10))
                 formIOSettings3X1Y.InputOption3 = InputOption3X1Y_3ForSCLMode.NotUsedServoOff;
-            else if (formIOSettings3X1Y.EnumInputOption3 == typeof(InputOption3X1Y_3ForVelocityMode) && otherConfigDataInfo.TwoSpeeds_YN)
+            else if (formIOSettings3X1Y.EnumInputOption3 == typeof(InputOption3X1Y_3ForVelocityMode) && otherConfigDataInfo.SERVO_ENABLE.Value == 3 && otherConfigDataInfo.TwoSpeeds_YN)
                 formIOSettings3X1Y.InputOption3 = InputOption3X1Y_3ForVelocityMode.ChangeSpeedTo;
         }
 
@@ -503,20 +503,20 @@ namespace ELLATRO.SSQuickTuner.AppMain
             formIOSettings4X2Y.InputOption3 = (Enum)Enum.ToObject(formIOSettings4X2Y.EnumInputOption3, otherConfigDataInfo.SERVO_ENABLE.Value);
             if (formIOSettings4X2Y.EnumInputOption3 == typeof(InputOption3X1Y_3ForSCLMode) && (otherConfigDataInfo.OPERATION_MODE.Value == 5 || otherConfigDataInfo.OPERATION_MODE.Value == 10))
                 formIOSettings4X2Y.InputOption3 = InputOption3X1Y_3ForSCLMode.NotUsedServoOff;
-            else if (formIOSettings4X2Y.EnumInputOption3 == typeof(InputOption3X1Y_3ForVelocityMode) && otherConfigDataInfo.TwoSpeeds_YN)
+            else if (formIOSettings4X2Y.EnumInputOption3 == typeof(InputOption3X1Y_3ForVelocityMode) && otherConfigDataInfo.SERVO_ENABLE.Value == 3 && otherConfigDataInfo.TwoSpeeds_YN)
                 formIOSettings4X2Y.InputOption3 = InputOption3X1Y_3ForVelocityMode.ChangeSpeedTo;
             formIOSettings4X2Y.InputOption4 = (InputOption4X2Y_4)otherConfigDataInfo.ALARM_RESET.Value;
         }
 
         protected void DisplayInputOption4X2Y_CSM(OtherConfigDataInfo otherConfigDataInfo)
         {
-            //输入1、2：限位，设置时输入1、2一样
+            //设置时输入1、2一样
             formIOSettings4X2Y_CSM.InputOption1 = (InputOption4X2Y_CSM_1)otherConfigDataInfo.DEFINE_LIMITS.Value;
             formIOSettings4X2Y_CSM.InputOption2 = (InputOption4X2Y_CSM_2)otherConfigDataInfo.DEFINE_LIMITS.Value;
             formIOSettings4X2Y_CSM.InputOption3 = (Enum)Enum.ToObject(formIOSettings4X2Y_CSM.EnumInputOption3, otherConfigDataInfo.SERVO_ENABLE.Value);
             if (formIOSettings4X2Y_CSM.EnumInputOption3 == typeof(InputOption3X1Y_3ForSCLMode) && (otherConfigDataInfo.OPERATION_MODE.Value == 5 || otherConfigDataInfo.OPERATION_MODE.Value == 10))
                 formIOSettings4X2Y_CSM.InputOption3 = InputOption3X1Y_3ForSCLMode.NotUsedServoOff;
-            else if (formIOSettings4X2Y_CSM.EnumInputOption3 == typeof(InputOption3X1Y_3ForVelocityMode) && otherConfigDataInfo.TwoSpeeds_YN)
+            else if (formIOSettings4X2Y_CSM.EnumInputOption3 == typeof(InputOption3X1Y_3ForVelocityMode) && otherConfigDataInfo.SERVO_ENABLE.Value == 3 && otherConfigDataInfo.TwoSpeeds_YN)
                 formIOSettings4X2Y_CSM.InputOption3 = InputOption3X1Y_3ForVelocityMode.ChangeSpeedTo;
             formIOSettings4X2Y_CSM.InputOption4 = (InputOption4X2Y_4)otherConfigDataInfo.ALARM_RESET.Value;
         }
@@ -529,7 +529,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
             formIOSettings4X3Y.InputOption3 = (Enum)Enum.ToObject(formIOSettings4X3Y.EnumInputOption3, otherConfigDataInfo.SERVO_ENABLE.Value);
             if (formIOSettings4X3Y.EnumInputOption3 == typeof(InputOption3X1Y_3ForSCLMode) && (otherConfigDataInfo.OPERATION_MODE.Value == 5 || otherConfigDataInfo.OPERATION_MODE.Value == 10))
                 formIOSettings4X3Y.InputOption3 = InputOption3X1Y_3ForSCLMode.NotUsedServoOff;
-            else if (formIOSettings4X3Y.EnumInputOption3 == typeof(InputOption3X1Y_3ForVelocityMode) && otherConfigDataInfo.TwoSpeeds_YN)
+            else if (formIOSettings4X3Y.EnumInputOption3 == typeof(InputOption3X1Y_3ForVelocityMode) && otherConfigDataInfo.SERVO_ENABLE.Value == 3 && otherConfigDataInfo.TwoSpeeds_YN)
                 formIOSettings4X3Y.InputOption3 = InputOption3X1Y_3ForVelocityMode.ChangeSpeedTo;
             formIOSettings4X3Y.InputOption4 = (InputOption4X2Y_4)otherConfigDataInfo.ALARM_RESET.Value;
         }
@@ -545,9 +545,9 @@ namespace ELLATRO.SSQuickTuner.AppMain
             formIOSettings5X3Y.InputOption3 = (Enum)Enum.ToObject(formIOSettings5X3Y.EnumInputOption3, otherConfigDataInfo.SERVO_ENABLE.Value);
             if (formIOSettings5X3Y.EnumInputOption3 == typeof(InputOption3X1Y_3ForSCLMode) && (otherConfigDataInfo.OPERATION_MODE.Value == 5 || otherConfigDataInfo.OPERATION_MODE.Value == 10))
                 formIOSettings5X3Y.InputOption3 = InputOption3X1Y_3ForSCLMode.NotUsedServoOff;
-            else if (formIOSettings5X3Y.EnumInputOption3 == typeof(InputOption3X1Y_3ForVelocityMode) && otherConfigDataInfo.TwoSpeeds_YN)
+            else if (formIOSettings5X3Y.EnumInputOption3 == typeof(InputOption3X1Y_3ForVelocityMode) && otherConfigDataInfo.SERVO_ENABLE.Value == 3 && otherConfigDataInfo.TwoSpeeds_YN)
                 formIOSettings5X3Y.InputOption3 = InputOption3X1Y_3ForVelocityMode.ChangeSpeedTo;
-            //输入4：TXM34 系列为限位，其余为报警复位
+            //TXM34 系列输入4为限位
             if (formIOSettings5X3Y.EnumInputOption4 == typeof(InputOption5X3YTXM34Series_4))
             {
                 formIOSettings5X3Y.InputOption4 = (InputOption5X3YTXM34Series_4)otherConfigDataInfo.DEFINE_LIMITS.Value;

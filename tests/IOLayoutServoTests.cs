@@ -98,9 +98,9 @@ namespace SSQuickTuner.Tests
                     : mode == WorkModeForAll.SCL && !autoQ ? typeof(InputOption3X1Y_3ForSCLMode) : typeof(InputOption3X1Y_3);
                 Assert.Equal(servoType, panel.EnumInputOption3);
 
-                // Pick the last member of every list, then the first: special choices (NotUsedServoOff,
-                // ChangeSpeedTo, firmware-only limits) and plain ones both have to come back.
-                foreach (bool last in new[] { true, false })
+                // Pick the last member of every list, then the first, then the middle one: special choices
+                // (NotUsedServoOff, ChangeSpeedTo, firmware-only limits) and plain ones all have to come back.
+                for (int pass = 0; pass < 3; pass++)
                 {
                     var choices = new Dictionary<string, Enum>();
                     foreach (string slot in Slots)
@@ -109,7 +109,7 @@ namespace SSQuickTuner.Tests
                         if (type != null)
                         {
                             Array values = Enum.GetValues(type);
-                            choices[slot] = (Enum)values.GetValue(last ? values.Length - 1 : 0);
+                            choices[slot] = (Enum)values.GetValue(pass == 0 ? values.Length - 1 : pass == 1 ? 0 : values.Length / 2);
                             SetValue(panel, slot, choices[slot]);
                         }
                     }
