@@ -15,12 +15,17 @@ namespace SSQuickTuner.Tests
     {
         public readonly MainForm Form;
 
-        public FormDriver()
+        public FormDriver() : this(null)
+        {
+        }
+
+        /// <summary>Wraps the given window, or opens a new one.</summary>
+        public FormDriver(MainForm form)
         {
             AppState.DriveIsConnected = false;
             AppSettings.CurrentSelectedDriveModelInfo = null;
             AppSettings.HeartBeatOff = false;
-            Form = new MainForm();
+            Form = form ?? new MainForm();
             Form.Show();
         }
 

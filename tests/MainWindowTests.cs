@@ -1,6 +1,9 @@
+using System;
+using System.Runtime.ExceptionServices;
+using System.Windows.Forms;
+using ELLATRO.SSQuickTuner.AppMain;
 using ELLATRO.SSQuickTuner.AppMain.UserControls;
 using ELLATRO.SSQuickTuner.Common.AppEnum;
-using System.Windows.Forms;
 using Xunit;
 
 namespace SSQuickTuner.Tests
@@ -8,19 +11,41 @@ namespace SSQuickTuner.Tests
     public class MainWindowTests
     {
         [Fact]
-        public void MainWindowOpensWithItsControls()
+        public void ProgramOpensTheMainWindowWithItsControls()
         {
-            using (var driver = new FormDriver())
+            bool checkedControls = false;
+            Exception failure = null;
+            EventHandler check = null;
+            check = (sender, e) =>
             {
-                Assert.True(driver.Field<Button>("k95ReBOmsp").Enabled);
-                Assert.Equal("", driver.Field<TextBox>("txt_FirmwareRev").Text);
-                Assert.Equal(CommunicationSettingsLite.EnumCommunicationTypeEx.Ethernet, driver.Field<CommunicationSettingsLite>("uc_CommunicationSettingsMSeries").CommunicationType);
-                var edge = driver.Field<SampleEdgeControl>("loMRg3Such");
-                Assert.Equal(typeof(SamplingEdge), edge.EnumSampleEdge);
-                Assert.Equal(SamplingEdge.RisingEdge, edge.SampleEdge);
-                Assert.Equal(28, driver.Field<Control>("mainGroupBox").Controls.Count);
-                Assert.Equal("Connect", driver.Field<Button>("k95ReBOmsp").Text);
+                Application.Idle -= check;
+                var form = (MainForm)Application.OpenForms[0];
+                try
+                {
+                    var driver = new FormDriver(form);
+                    Assert.True(driver.Field<Button>("k95ReBOmsp").Enabled);
+                    Assert.Equal("Connect", driver.Field<Button>("k95ReBOmsp").Text);
+                    Assert.Equal("", driver.Field<TextBox>("txt_FirmwareRev").Text);
+                    Assert.Equal(CommunicationSettingsLite.EnumCommunicationTypeEx.Ethernet, driver.Field<CommunicationSettingsLite>("uc_CommunicationSettingsMSeries").CommunicationType);
+                    var edge = driver.Field<SampleEdgeControl>("loMRg3Such");
+                    Assert.Equal(typeof(SamplingEdge), edge.EnumSampleEdge);
+                    Assert.Equal(SamplingEdge.RisingEdge, edge.SampleEdge);
+                    Assert.Equal(28, driver.Field<Control>("mainGroupBox").Controls.Count);
+                    checkedControls = true;
+                }
+                catch (Exception ex)
+                {
+                    failure = ex;
+                }
+                form.Close();
+            };
+            Application.Idle += check;
+            typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
+            if (failure != null)
+            {
+                ExceptionDispatchInfo.Capture(failure).Throw();
             }
+            Assert.True(checkedControls);
         }
     }
 }
