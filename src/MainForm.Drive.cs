@@ -85,7 +85,15 @@ namespace ELLATRO.SSQuickTuner.AppMain
                 {
                     if (!AppState.DriveIsConnected)
                     {
-                        Invoke(new Action(() => CheckDrive(true, true)));
+                        // 固件标志在选择型号之后才读出，连接后按这些标志重新绑定 IO 页面
+                        Invoke(new Action(() =>
+                        {
+                            CheckDrive(true, true);
+                            if (AppState.DriveIsConnected)
+                            {
+                                BindIoSettingsByVisibleLayout();
+                            }
+                        }));
                     }
                     else
                     {
@@ -227,11 +235,11 @@ namespace ELLATRO.SSQuickTuner.AppMain
         }
 
         /// <summary>
-        /// 按工作模式显示软件设置：CANopen 设置只在 CANopen 模式下显示
+        /// 按工作模式显示软件设置：CANopen 设置只在 CANopen 模式下可用
         /// </summary>
         private void DisplaySoftwaySetting(object sender, EventArgs e)
         {
-            canOpenControlMode.Visible = WorkMode == WorkModeForAll.CANopen;
+            canOpenControlMode.Enabled = WorkMode == WorkModeForAll.CANopen;
         }
 
         #endregion

@@ -54,6 +54,7 @@ namespace SSQuickTuner.Tests
                 {
                     Assert.Equal(needTestMode, AppSettings.Is_STF_DSP83789_QNeedTestMode);
                     Assert.True(AppSettings.Is_STF4X_LaterThan210Q_Support_X7EmgStop);
+                    Assert.Equal(typeof(InputOption8X4Y_STF_7ForEtherCAT_WithEmgStop), driver.Field<IOSettingsControl>("inputSettings3X2Y").EnumInputOption7);
                 }
                 else
                 {
