@@ -19,7 +19,11 @@ namespace SSQuickTuner.Tests
             check = (sender, e) =>
             {
                 Application.Idle -= check;
-                var form = (MainForm)Application.OpenForms[0];
+                MainForm form = null;
+                foreach (Form open in Application.OpenForms)
+                {
+                    form = open as MainForm ?? form;
+                }
                 try
                 {
                     var driver = new FormDriver(form);
