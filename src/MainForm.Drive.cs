@@ -34,7 +34,6 @@ namespace ELLATRO.SSQuickTuner.AppMain
             cmb_WorkMode.SelectedIndex = 0;
             loMRg3Such.EnumSampleEdge = typeof(SamplingEdge);
             loMRg3Such.SampleEdge = SamplingEdge.RisingEdge;
-            DisplaySoftwaySetting(null, null);
             chbAdditionalFaultInformation_CheckedChanged(null, null);
             chbMotionOutputInformation_CheckedChanged(null, null);
             StartHeartBeatThread();
