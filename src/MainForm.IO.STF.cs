@@ -377,7 +377,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
             if (otherConfigDataInfo == null) return false;
             if (inputSettings5X3Y.EnumInputOption3 == null || inputSettings5X3Y.InputOption3 == null
                 || inputSettings5X3Y.EnumInputOption4 == null || inputSettings5X3Y.InputOption4 == null
-                || inputSettings5X3Y.EnumInputOption5 == null || inputSettings5X3Y.InputOption5 == null
+                || (this.WorkMode == WorkModeForAll.SCL || this.WorkMode == WorkModeForAll.EtherCat) && (inputSettings5X3Y.EnumInputOption5 == null || inputSettings5X3Y.InputOption5 == null)
                 || inputSettings5X3Y.EnumInputOption8 == null || inputSettings5X3Y.InputOption8 == null
                 || inputSettings5X3Y.EnumOutputOption1 == null || inputSettings5X3Y.OutputOption1 == null
                 || inputSettings5X3Y.EnumOutputOption2 == null || inputSettings5X3Y.OutputOption2 == null
