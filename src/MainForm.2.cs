@@ -24,7 +24,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
         private void CheckDrive(bool refreshDriveModel, bool refreshMotorModel)
         {
             // Re-entry guard: a call made while another check is still running returns at once.
-            // Every normal exit below clears the flag again.
+            // Every exit below, an exception included, clears the flag again.
             if (checkDriveInProgress)
             {
                 return;
@@ -385,6 +385,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
             }
             catch (Exception ex)
             {
+                checkDriveInProgress = false;
                 MessageBox.Show("CheckDrive 出错:" + ex.Message + ex.StackTrace);
             }
         }

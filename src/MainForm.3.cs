@@ -209,10 +209,9 @@ namespace ELLATRO.SSQuickTuner.AppMain
                 // they take a separate path.
                 if (AppMain.CommonUI.DriveModelHelper.DriveIsTXM34Series(AppSettings.CurrentSelectedDriveModelInfo.ModelNo_ID))
                 {
-                    // There is no null guard on this path. A null enum type simply fails the
-                    // comparison, nothing is written, and the method ends normally instead of
-                    // returning early.
-                    if (formIOSettings5X3Y.EnumInputOption4 == typeof(InputOption5X3YTXM34Series_4))
+                    // A null enum type or choice writes nothing, and the method ends normally
+                    // instead of returning early.
+                    if (formIOSettings5X3Y.EnumInputOption4 == typeof(InputOption5X3YTXM34Series_4) && formIOSettings5X3Y.InputOption4 != null)
                     {
                         InputOption5X3YTXM34Series_4 inputOption1 = (InputOption5X3YTXM34Series_4)formIOSettings5X3Y.InputOption4;
                         otherConfigDataInfo.DEFINE_LIMITS.Value = (int)inputOption1;
@@ -451,9 +450,9 @@ namespace ELLATRO.SSQuickTuner.AppMain
                 }
             }else if (inputOutputHelper.IOSettings8X4Y_SSDCNano_Visible)
             {
-                 // No null guard is used here. A null type fails the comparison, so nothing is
-                 // written and control reaches the end of the method normally.
-                 if (formIOSettings8X4Y_SSDCNano.EnumInputOption3 == typeof(InputOption8X4Y_SSDC_3_WithDL40))
+                 // A null type or choice writes nothing, and control reaches the end of the
+                 // method normally.
+                 if (formIOSettings8X4Y_SSDCNano.EnumInputOption3 == typeof(InputOption8X4Y_SSDC_3_WithDL40) && formIOSettings8X4Y_SSDCNano.InputOption3 != null)
                 {
                     InputOption8X4Y_SSDC_3_WithDL40 inputOption1 = (InputOption8X4Y_SSDC_3_WithDL40)formIOSettings8X4Y_SSDCNano.InputOption3;
                     otherConfigDataInfo.DEFINE_LIMITS.Value = (int)inputOption1;

@@ -201,11 +201,8 @@ namespace ELLATRO.SSQuickTuner.AppMain
                     if (inputSettings3X2Y.EnumInputOption5 != null)
                     {
                         // This casts without checking the type, as in the SCL branch.
-                        // OPERATION_MODE is set back to 2 here, even when an auto-run Q program
-                        // set it to 7 just above.
+                        // OPERATION_MODE keeps the 7 that the auto-run Q program set just above.
                         var inPutOption5 = (AppEnum.InputOption8X4Y_STF_5)inputSettings3X2Y.InputOption5;
-
-                        otherConfigDataInfo.OPERATION_MODE.Value = 2;
 
                         if (inPutOption5 == AppEnum.InputOption8X4Y_STF_5.ServoOnWhenClosed)
                         {

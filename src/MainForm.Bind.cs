@@ -246,6 +246,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
                     // terminal 5.
                     if (AppSettings.CurrentSelectedDriveModelInfo.SupportEthernet_YN)
                     {
+                        this.inputSettings3X2Y.InputOption7Enabled = true;
                         this.inputSettings3X2Y.InputOption7Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_InputOption7);
                         if (this.inputSettings3X2Y.EnumInputOption7 != typeof(InputOption8X4Y_STF_7))
                         {

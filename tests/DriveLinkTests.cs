@@ -116,6 +116,30 @@ namespace SSQuickTuner.Tests
         }
 
         [Fact]
+        public void ChecksGoOnAfterAReplyThatBreaksOne()
+        {
+            using (var simulator = new Simulator(Replies("1 Rev 2")))
+            using (var driver = new FormDriver())
+            using (var closer = new Timer { Interval = 100, Enabled = true })
+            {
+                // Each broken check shows its error in a message box, which is closed as a user would.
+                closer.Tick += (s, e) =>
+                {
+                    foreach (Form form in new System.Collections.ArrayList(Application.OpenForms))
+                    {
+                        if (form != driver.Form)
+                        {
+                            form.Close();
+                        }
+                    }
+                };
+                Connect(driver, simulator);
+                Assert.True(Simulator.Wait(() => simulator.Count("RX ?INFO") >= 3, 5000));
+                Assert.False(AppState.DriveIsConnected);
+            }
+        }
+
+        [Fact]
         public void HeartbeatIsSentEverySecondUnlessTurnedOff()
         {
             using (var simulator = new Simulator(Replies("P107 202A 107 Rev 0")))

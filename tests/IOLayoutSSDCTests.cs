@@ -99,6 +99,10 @@ namespace SSQuickTuner.Tests
                 var config = new OtherConfigDataInfo(false);
                 driver.Call("BuildDefineLimitToOtherConfigDataInfo", config);
                 Assert.Equal(2, config.DEFINE_LIMITS.Value);
+                typeof(IOSettingsControl).GetProperty(Name(limitSlot)).SetValue(panel, null);
+                config.DEFINE_LIMITS.Value = 9;
+                driver.Call("BuildDefineLimitToOtherConfigDataInfo", config);
+                Assert.Equal(9, config.DEFINE_LIMITS.Value);
             }
         }
 

@@ -37,6 +37,9 @@ namespace SSQuickTuner.Tests
             yield return C("3X2Y_STF4Axis probe", "inputSettings3X2Y", 103, 1, ecat, 1,
                 new object[] { "I3", L3.LimitWhenClosed, "I4", L4.LimitWhenClosed, "I7", InputOption8X4Y_STF_7ForEtherCAT_LaterThan210O.TouchProb2, "O1", Y1.ClosedOnFault, "O2", B2.ClosedToReleaseBrake },
                 new object[] { "STF_TOUCHPROBE", 2, "ALARM_OUTPUT", 1 }, null, 1);
+            yield return C("3X2Y_STF4Axis R auto-run", "inputSettings3X2Y", 103, 3, scl, 2,
+                new object[] { "I3", L3.LimitWhenOpen, "I4", L4.LimitWhenOpen, "I5", InputOption8X4Y_STF_5.ServoOnWhenClosed, "O1", Y1.OpenOnFault, "O2", B2.ClosedToReleaseBrake },
+                new object[] { "SERVO_ENABLE", 2, "OPERATION_MODE", 7, "ALARM_OUTPUT", 2 }, null, 0, true);
             yield return C("3X2Y_STF4Axis old", "inputSettings3X2Y", 103, 1, ecat, 3,
                 new object[] { "I3", L3.NotUsed, "I4", L4.NotUsed, "O1", Y1.ClosedWhenMoving, "O2", B2.NotUsed },
                 new object[] { "MOTION_OUTPUT1", 1 },
@@ -142,6 +145,20 @@ namespace SSQuickTuner.Tests
                 driver.Call("BindIoSettingsByVisibleLayout");
                 Check(panel, choices);
                 Check(panel, fix);
+            }
+        }
+
+        [Fact]
+        public void Input7IsEnabledAgainForAnEthernetDriveAfterAnRDrive()
+        {
+            using (var driver = new FormDriver())
+            {
+                var panel = driver.Field<IOSettingsControl>("inputSettings3X2Y");
+                driver.Call("SetDriveModelNo", 103, 3, true);
+                Assert.False(panel.InputOption7Enabled);
+                driver.Call("SetDriveModelNo", 103, 4, true);
+                Assert.Equal(typeof(InputOption8X4Y_STF_7), panel.EnumInputOption7);
+                Assert.True(panel.InputOption7Enabled);
             }
         }
 

@@ -137,6 +137,13 @@ namespace SSQuickTuner.Tests
                     {
                         SetValue(panel, slot, null);
                         Assert.False((bool)driver.Call(BuildName(layout), new object[] { new OtherConfigDataInfo(false) }));
+                        if (slot == limitSlot)
+                        {
+                            var noLimit = new OtherConfigDataInfo(false);
+                            noLimit.DEFINE_LIMITS.Value = 9;
+                            driver.Form.BuildDefineLimitToOtherConfigDataInfo(ref noLimit);
+                            Assert.Equal(9, noLimit.DEFINE_LIMITS.Value);
+                        }
                     }
                     driver.Call("DisplayInputOption" + layout, config);
                     driver.Call("DisplayOutputOption" + layout, config);
