@@ -369,26 +369,26 @@ namespace ELLATRO.SSQuickTuner.AppMain
             // All four 8X4Y outputs are bound to fixed types, and only output 4 takes the _02
             // label. As elsewhere, a type is reassigned only when it differs from the current one,
             // so the existing choice list is kept when nothing changes.
-            this.outputIo8x4.OutputOption1Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_OutputOption1_01);
-            this.outputIo8x4.OutputOption2Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_OutputOption2_01);
-            this.outputIo8x4.OutputOption3Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_OutputOption3_01);
-            this.outputIo8x4.OutputOption4Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_OutputOption4_02);
+            this.ioSettings8X4Y_STF.OutputOption1Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_OutputOption1_01);
+            this.ioSettings8X4Y_STF.OutputOption2Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_OutputOption2_01);
+            this.ioSettings8X4Y_STF.OutputOption3Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_OutputOption3_01);
+            this.ioSettings8X4Y_STF.OutputOption4Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_OutputOption4_02);
 
-            if (this.outputIo8x4.EnumOutputOption1 != typeof(OutputOption8X4Y_STF_1))
+            if (this.ioSettings8X4Y_STF.EnumOutputOption1 != typeof(OutputOption8X4Y_STF_1))
             {
-                this.outputIo8x4.EnumOutputOption1 = typeof(OutputOption8X4Y_STF_1);
+                this.ioSettings8X4Y_STF.EnumOutputOption1 = typeof(OutputOption8X4Y_STF_1);
             }
-            if (this.outputIo8x4.EnumOutputOption2 != typeof(OutputOption8X4Y_STF_2))
+            if (this.ioSettings8X4Y_STF.EnumOutputOption2 != typeof(OutputOption8X4Y_STF_2))
             {
-                this.outputIo8x4.EnumOutputOption2 = typeof(OutputOption8X4Y_STF_2);
+                this.ioSettings8X4Y_STF.EnumOutputOption2 = typeof(OutputOption8X4Y_STF_2);
             }
-            if (this.outputIo8x4.EnumOutputOption3 != typeof(OutputOption8X4Y_STF_3))
+            if (this.ioSettings8X4Y_STF.EnumOutputOption3 != typeof(OutputOption8X4Y_STF_3))
             {
-                this.outputIo8x4.EnumOutputOption3 = typeof(OutputOption8X4Y_STF_3);
+                this.ioSettings8X4Y_STF.EnumOutputOption3 = typeof(OutputOption8X4Y_STF_3);
             }
-            if (this.outputIo8x4.EnumOutputOption4 != typeof(OutputOption8X4Y_STF_4))
+            if (this.ioSettings8X4Y_STF.EnumOutputOption4 != typeof(OutputOption8X4Y_STF_4))
             {
-                this.outputIo8x4.EnumOutputOption4 = typeof(OutputOption8X4Y_STF_4);
+                this.ioSettings8X4Y_STF.EnumOutputOption4 = typeof(OutputOption8X4Y_STF_4);
             }
         }
     }

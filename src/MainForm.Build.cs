@@ -316,7 +316,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
 
             // The velocity change value is copied from the 8x4 output control even for the 2X1Y
             // layout.
-            otherConfigDataInfo.CHANGE_VM_VELOCITY.Value = outputIo8x4.ChangeSpeed5;
+            otherConfigDataInfo.CHANGE_VM_VELOCITY.Value = ioSettings8X4Y_STF.ChangeSpeed5;
             this.BuildDefineLimitToOtherConfigDataInfo(ref otherConfigDataInfo);
 
             //需要根据驱动器型号

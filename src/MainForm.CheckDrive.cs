@@ -307,7 +307,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
                 // that point the !AppState.DriveIsConnected term is false, and visibility depends
                 // only on PowerUpBaudRateConfigurable_YN and IsLaterThan102O.
                 AppState.DriveIsConnected = true;
-                k95ReBOmsp.Enabled = false;
+                btn_Connect.Enabled = false;
 
                 // Skipped when DataSyn is set or the link is Ethernet.
                 if (!AppSettings.DataSyn)
@@ -326,23 +326,23 @@ namespace ELLATRO.SSQuickTuner.AppMain
                                 AppSettings.CurrentAxisUIData.BAUDRATE.SCLCommand = "BD";
                                 AppSettings.CurrentAxisOtherDownloadDataTemp.BAUDRATE.SCLCommand = "BD";
 
-                                // When the enum type of loMRg3Such changes, its value is carried
+                                // When the enum type of sampleEdgeControl changes, its value is carried
                                 // over by name. A name not defined in the new enum falls back to
                                 // RisingEdge.
-                                if (loMRg3Such.EnumSampleEdge != typeof(SamplingEdge))
+                                if (sampleEdgeControl.EnumSampleEdge != typeof(SamplingEdge))
                                 {
-                                    string strEnum = loMRg3Such.SampleEdge.ToString();
+                                    string strEnum = sampleEdgeControl.SampleEdge.ToString();
                                     // The numeric value comes from the old enum and is cast to the
                                     // new one, so a carried-over name keeps its old number.
-                                    int iEnum = Convert.ToInt32(Enum.Parse(loMRg3Such.EnumSampleEdge, strEnum));
-                                    loMRg3Such.EnumSampleEdge = typeof(SamplingEdge);
+                                    int iEnum = Convert.ToInt32(Enum.Parse(sampleEdgeControl.EnumSampleEdge, strEnum));
+                                    sampleEdgeControl.EnumSampleEdge = typeof(SamplingEdge);
                                     if (Enum.IsDefined(typeof(SamplingEdge), strEnum))
                                     {
-                                        loMRg3Such.SampleEdge = (SamplingEdge)iEnum;
+                                        sampleEdgeControl.SampleEdge = (SamplingEdge)iEnum;
                                     }
                                     else
                                     {
-                                        loMRg3Such.SampleEdge = SamplingEdge.RisingEdge;
+                                        sampleEdgeControl.SampleEdge = SamplingEdge.RisingEdge;
                                     }
                                 }
                             }
@@ -362,18 +362,18 @@ namespace ELLATRO.SSQuickTuner.AppMain
                                     AppSettings.CurrentAxisOtherDownloadDataTemp.BAUDRATE.SCLCommand = "BD";
                                 }
 
-                                if (loMRg3Such.EnumSampleEdge != typeof(SamplingEdgeO))
+                                if (sampleEdgeControl.EnumSampleEdge != typeof(SamplingEdgeO))
                                 {
-                                    string strEnum = loMRg3Such.SampleEdge.ToString();
-                                    int iEnum = Convert.ToInt32(Enum.Parse(loMRg3Such.EnumSampleEdge, strEnum));
-                                    loMRg3Such.EnumSampleEdge = typeof(SamplingEdgeO);
+                                    string strEnum = sampleEdgeControl.SampleEdge.ToString();
+                                    int iEnum = Convert.ToInt32(Enum.Parse(sampleEdgeControl.EnumSampleEdge, strEnum));
+                                    sampleEdgeControl.EnumSampleEdge = typeof(SamplingEdgeO);
                                     if (Enum.IsDefined(typeof(SamplingEdgeO), strEnum))
                                     {
-                                        loMRg3Such.SampleEdge = (SamplingEdgeO)iEnum;
+                                        sampleEdgeControl.SampleEdge = (SamplingEdgeO)iEnum;
                                     }
                                     else
                                     {
-                                        loMRg3Such.SampleEdge = SamplingEdgeO.RisingEdge;
+                                        sampleEdgeControl.SampleEdge = SamplingEdgeO.RisingEdge;
                                     }
                                 }
                             }

@@ -495,18 +495,18 @@ namespace ELLATRO.SSQuickTuner.AppMain
             }
             else if (inputOutputHelper.IOSettings8X4Y_STFVisible)
             {
-                if (outputIo8x4.EnumInputOption3 != null && outputIo8x4.InputOption3 != null && outputIo8x4.EnumInputOption4 != null && outputIo8x4.InputOption4 != null)
+                if (ioSettings8X4Y_STF.EnumInputOption3 != null && ioSettings8X4Y_STF.InputOption3 != null && ioSettings8X4Y_STF.EnumInputOption4 != null && ioSettings8X4Y_STF.InputOption4 != null)
                 {
                     // The DL40 type is tested before the plain STF type. Since these are exact
                     // type comparisons, either order gives the same result.
-                    if (outputIo8x4.EnumInputOption3 == typeof(InputOption8X4Y_STF_3_WithDL40))
+                    if (ioSettings8X4Y_STF.EnumInputOption3 == typeof(InputOption8X4Y_STF_3_WithDL40))
                     {
-                        InputOption8X4Y_STF_3_WithDL40 inputOption1 = (InputOption8X4Y_STF_3_WithDL40)outputIo8x4.InputOption3;
+                        InputOption8X4Y_STF_3_WithDL40 inputOption1 = (InputOption8X4Y_STF_3_WithDL40)ioSettings8X4Y_STF.InputOption3;
                         otherConfigDataInfo.DEFINE_LIMITS.Value = (int)inputOption1;
                     }
-                    else if (outputIo8x4.EnumInputOption3 == typeof(InputOption8X4Y_STF_3))
+                    else if (ioSettings8X4Y_STF.EnumInputOption3 == typeof(InputOption8X4Y_STF_3))
                     {
-                        InputOption8X4Y_STF_3 inputOption1 = (InputOption8X4Y_STF_3)outputIo8x4.InputOption3;
+                        InputOption8X4Y_STF_3 inputOption1 = (InputOption8X4Y_STF_3)ioSettings8X4Y_STF.InputOption3;
                         otherConfigDataInfo.DEFINE_LIMITS.Value = (int)inputOption1;
                     }
                 }

@@ -25,7 +25,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
         private void InitializeComponent()
         {
             this.uc_CommunicationSettingsMSeries = new ELLATRO.SSQuickTuner.AppMain.UserControls.CommunicationSettingsLite();
-            this.k95ReBOmsp = new System.Windows.Forms.Button();
+            this.btn_Connect = new System.Windows.Forms.Button();
             this.lbl_FirmwareRev = new System.Windows.Forms.Label();
             this.txt_FirmwareRev = new System.Windows.Forms.TextBox();
             this.lbl_DriveModel = new System.Windows.Forms.Label();
@@ -37,7 +37,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
             this.chk_UseModbus = new System.Windows.Forms.CheckBox();
             this.baudRateControl = new ELLATRO.SSQuickTuner.AppMain.UserControls.BaudRateControl();
             this.canOpenControlMode = new ELLATRO.SSQuickTuner.AppMain.UserControls.CANopenControl();
-            this.loMRg3Such = new ELLATRO.SSQuickTuner.AppMain.UserControls.SampleEdgeControl();
+            this.sampleEdgeControl = new ELLATRO.SSQuickTuner.AppMain.UserControls.SampleEdgeControl();
             this.mainGroupBox = new ELLATRO.WinControl.MyGroupBox();
             this.ioSettings2X1Y = new ELLATRO.SSQuickTuner.AppMain.UserControls.IOSettingsControl();
             this.ioSettings2X2Y = new ELLATRO.SSQuickTuner.AppMain.UserControls.IOSettingsControl();
@@ -57,7 +57,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
             this.formIOSettings8X4Y_SSDC_SimpleIO = new ELLATRO.SSQuickTuner.AppMain.UserControls.IOSettingsControl();
             this.formIOSettings8X4Y_SSDCNano = new ELLATRO.SSQuickTuner.AppMain.UserControls.IOSettingsControl();
             this.formIOSettings4X3Y_SSDC = new ELLATRO.SSQuickTuner.AppMain.UserControls.IOSettingsControl();
-            this.outputIo8x4 = new ELLATRO.SSQuickTuner.AppMain.UserControls.IOSettingsControl();
+            this.ioSettings8X4Y_STF = new ELLATRO.SSQuickTuner.AppMain.UserControls.IOSettingsControl();
             this.inputSettings5X2Y = new ELLATRO.SSQuickTuner.AppMain.UserControls.IOSettingsControl();
             this.inputSettings5X3Y = new ELLATRO.SSQuickTuner.AppMain.UserControls.IOSettingsControl();
             this.inputSettings3X2Y = new ELLATRO.SSQuickTuner.AppMain.UserControls.IOSettingsControl();
@@ -79,13 +79,13 @@ namespace ELLATRO.SSQuickTuner.AppMain
             this.uc_CommunicationSettingsMSeries.Location = new System.Drawing.Point(10, 10);
             this.uc_CommunicationSettingsMSeries.Name = "uc_CommunicationSettingsMSeries";
             //
-            // k95ReBOmsp
+            // btn_Connect
             //
-            this.k95ReBOmsp.Location = new System.Drawing.Point(10, 166);
-            this.k95ReBOmsp.Name = "k95ReBOmsp";
-            this.k95ReBOmsp.Size = new System.Drawing.Size(120, 28);
-            this.k95ReBOmsp.Tag = "ResMainForm_Connect";
-            this.k95ReBOmsp.Click += new System.EventHandler(this.k95ReBOmsp_Click);
+            this.btn_Connect.Location = new System.Drawing.Point(10, 166);
+            this.btn_Connect.Name = "btn_Connect";
+            this.btn_Connect.Size = new System.Drawing.Size(120, 28);
+            this.btn_Connect.Tag = "ResMainForm_Connect";
+            this.btn_Connect.Click += new System.EventHandler(this.btn_Connect_Click);
             //
             // lbl_FirmwareRev, txt_FirmwareRev
             //
@@ -146,10 +146,10 @@ namespace ELLATRO.SSQuickTuner.AppMain
             this.canOpenControlMode.Location = new System.Drawing.Point(10, 412);
             this.canOpenControlMode.Name = "canOpenControlMode";
             //
-            // loMRg3Such
+            // sampleEdgeControl
             //
-            this.loMRg3Such.Location = new System.Drawing.Point(10, 512);
-            this.loMRg3Such.Name = "loMRg3Such";
+            this.sampleEdgeControl.Location = new System.Drawing.Point(10, 512);
+            this.sampleEdgeControl.Name = "sampleEdgeControl";
             //
             // mainGroupBox
             //
@@ -172,7 +172,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
             this.formIOSettings8X4Y_SSDC_SimpleIO,
             this.formIOSettings8X4Y_SSDCNano,
             this.formIOSettings4X3Y_SSDC,
-            this.outputIo8x4,
+            this.ioSettings8X4Y_STF,
             this.inputSettings5X2Y,
             this.inputSettings5X3Y,
             this.inputSettings3X2Y,
@@ -218,9 +218,9 @@ namespace ELLATRO.SSQuickTuner.AppMain
             //
             this.ClientSize = new System.Drawing.Size(960, 560);
             this.Controls.AddRange(new System.Windows.Forms.Control[] {
-            this.uc_CommunicationSettingsMSeries, this.k95ReBOmsp, this.lbl_FirmwareRev, this.txt_FirmwareRev,
+            this.uc_CommunicationSettingsMSeries, this.btn_Connect, this.lbl_FirmwareRev, this.txt_FirmwareRev,
             this.lbl_DriveModel, this.txt_DriveModel, this.lbl_Motor, this.txt_Motor, this.lbl_WorkMode, this.cmb_WorkMode,
-            this.chk_UseModbus, this.baudRateControl, this.canOpenControlMode, this.loMRg3Such, this.mainGroupBox,
+            this.chk_UseModbus, this.baudRateControl, this.canOpenControlMode, this.sampleEdgeControl, this.mainGroupBox,
             this.chbAdditionalFaultInformation, this.lblAdditionalFaultInformation, this.chbMotionOutputInformation, this.lblMotionOutputInformation});
             this.Name = "MainForm";
             this.Tag = "ResMainForm_Text";
@@ -232,7 +232,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
         #endregion
 
         private ELLATRO.SSQuickTuner.AppMain.UserControls.CommunicationSettingsLite uc_CommunicationSettingsMSeries;
-        private System.Windows.Forms.Button k95ReBOmsp;
+        private System.Windows.Forms.Button btn_Connect;
         private System.Windows.Forms.Label lbl_FirmwareRev;
         private System.Windows.Forms.TextBox txt_FirmwareRev;
         private System.Windows.Forms.Label lbl_DriveModel;
@@ -244,7 +244,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
         private System.Windows.Forms.CheckBox chk_UseModbus;
         private ELLATRO.SSQuickTuner.AppMain.UserControls.BaudRateControl baudRateControl;
         private ELLATRO.SSQuickTuner.AppMain.UserControls.CANopenControl canOpenControlMode;
-        private ELLATRO.SSQuickTuner.AppMain.UserControls.SampleEdgeControl loMRg3Such;
+        private ELLATRO.SSQuickTuner.AppMain.UserControls.SampleEdgeControl sampleEdgeControl;
         private ELLATRO.SSQuickTuner.AppMain.UserControls.IOSettingsControl ioSettings2X1Y;
         private ELLATRO.SSQuickTuner.AppMain.UserControls.IOSettingsControl ioSettings2X2Y;
         private ELLATRO.SSQuickTuner.AppMain.UserControls.IOSettingsControl formIOSettings3X1Y;
@@ -263,7 +263,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
         private ELLATRO.SSQuickTuner.AppMain.UserControls.IOSettingsControl formIOSettings8X4Y_SSDC_SimpleIO;
         private ELLATRO.SSQuickTuner.AppMain.UserControls.IOSettingsControl formIOSettings8X4Y_SSDCNano;
         private ELLATRO.SSQuickTuner.AppMain.UserControls.IOSettingsControl formIOSettings4X3Y_SSDC;
-        private ELLATRO.SSQuickTuner.AppMain.UserControls.IOSettingsControl outputIo8x4;
+        private ELLATRO.SSQuickTuner.AppMain.UserControls.IOSettingsControl ioSettings8X4Y_STF;
         private ELLATRO.SSQuickTuner.AppMain.UserControls.IOSettingsControl inputSettings5X2Y;
         private ELLATRO.SSQuickTuner.AppMain.UserControls.IOSettingsControl inputSettings5X3Y;
         private ELLATRO.SSQuickTuner.AppMain.UserControls.IOSettingsControl inputSettings3X2Y;

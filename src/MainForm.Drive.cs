@@ -32,8 +32,8 @@ namespace ELLATRO.SSQuickTuner.AppMain
                 cmb_WorkMode.Items.Add(workMode);
             }
             cmb_WorkMode.SelectedIndex = 0;
-            loMRg3Such.EnumSampleEdge = typeof(SamplingEdge);
-            loMRg3Such.SampleEdge = SamplingEdge.RisingEdge;
+            sampleEdgeControl.EnumSampleEdge = typeof(SamplingEdge);
+            sampleEdgeControl.SampleEdge = SamplingEdge.RisingEdge;
             chbAdditionalFaultInformation_CheckedChanged(null, null);
             chbMotionOutputInformation_CheckedChanged(null, null);
             StartHeartBeatThread();
@@ -50,7 +50,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
 
         #region 连接驱动器
 
-        private void k95ReBOmsp_Click(object sender, EventArgs e)
+        private void btn_Connect_Click(object sender, EventArgs e)
         {
             bool opened;
             AppSettings.CurrentCommunicationWrapper.Close();
@@ -112,7 +112,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
             txt_FirmwareRev.Text = string.Empty;
             txt_DriveModel.Text = string.Empty;
             txt_Motor.Text = string.Empty;
-            k95ReBOmsp.Enabled = true;
+            btn_Connect.Enabled = true;
         }
 
         /// <summary>
@@ -194,7 +194,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
             formIOSettings8X4Y_SSDC_SimpleIO.Visible = inputOutputHelper.IOSettings8X4Y_SSDC_SimpleIOVisible;
             formIOSettings8X4Y_SSDCNano.Visible = inputOutputHelper.IOSettings8X4Y_SSDCNano_Visible;
             formIOSettings4X3Y_SSDC.Visible = inputOutputHelper.IOSettings4X3Y_SSDCVisible;
-            outputIo8x4.Visible = inputOutputHelper.IOSettings8X4Y_STFVisible;
+            ioSettings8X4Y_STF.Visible = inputOutputHelper.IOSettings8X4Y_STFVisible;
             inputSettings5X2Y.Visible = inputOutputHelper.IOSettings5X2Y_STFVisible;
             inputSettings5X3Y.Visible = inputOutputHelper.IOSettings5X3Y_STF4AxisVisible;
             inputSettings3X2Y.Visible = inputOutputHelper.IOSettings3X2Y_STF4AxisVisible;

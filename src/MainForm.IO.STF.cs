@@ -180,17 +180,17 @@ namespace ELLATRO.SSQuickTuner.AppMain
         /// </summary>
         public void BindInputOption8X4Y_STF_12()
         {
-            this.outputIo8x4.InputOption1Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_InputOption1_STF);
-            this.outputIo8x4.InputOption2Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_InputOption2_STF);
-            if (this.outputIo8x4.EnumInputOption1 != typeof(InputOption8X4Y_STF_1))
+            this.ioSettings8X4Y_STF.InputOption1Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_InputOption1_STF);
+            this.ioSettings8X4Y_STF.InputOption2Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_InputOption2_STF);
+            if (this.ioSettings8X4Y_STF.EnumInputOption1 != typeof(InputOption8X4Y_STF_1))
             {
-                this.outputIo8x4.EnumInputOption1 = typeof(InputOption8X4Y_STF_1);
-                this.outputIo8x4.InputOption1 = InputOption8X4Y_STF_1.NotUsed;
+                this.ioSettings8X4Y_STF.EnumInputOption1 = typeof(InputOption8X4Y_STF_1);
+                this.ioSettings8X4Y_STF.InputOption1 = InputOption8X4Y_STF_1.NotUsed;
             }
-            if (this.outputIo8x4.EnumInputOption2 != typeof(InputOption8X4Y_STF_2))
+            if (this.ioSettings8X4Y_STF.EnumInputOption2 != typeof(InputOption8X4Y_STF_2))
             {
-                this.outputIo8x4.EnumInputOption2 = typeof(InputOption8X4Y_STF_2);
-                this.outputIo8x4.InputOption2 = InputOption8X4Y_STF_2.NotUsed;
+                this.ioSettings8X4Y_STF.EnumInputOption2 = typeof(InputOption8X4Y_STF_2);
+                this.ioSettings8X4Y_STF.InputOption2 = InputOption8X4Y_STF_2.NotUsed;
             }
         }
 
@@ -199,49 +199,49 @@ namespace ELLATRO.SSQuickTuner.AppMain
         /// </summary>
         public void BindInputOption8X4Y_STF_345678()
         {
-            this.outputIo8x4.InputOption3Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_InputOption3_03);
-            this.outputIo8x4.InputOption4Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_InputOption4_04);
-            this.outputIo8x4.InputOption6Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_InputOption6_STF);
-            this.outputIo8x4.InputOption7Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_InputOption7);
-            this.outputIo8x4.InputOption8Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_InputOption8);
-            if (this.outputIo8x4.EnumInputOption3 != typeof(InputOption8X4Y_STF_3))
+            this.ioSettings8X4Y_STF.InputOption3Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_InputOption3_03);
+            this.ioSettings8X4Y_STF.InputOption4Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_InputOption4_04);
+            this.ioSettings8X4Y_STF.InputOption6Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_InputOption6_STF);
+            this.ioSettings8X4Y_STF.InputOption7Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_InputOption7);
+            this.ioSettings8X4Y_STF.InputOption8Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_InputOption8);
+            if (this.ioSettings8X4Y_STF.EnumInputOption3 != typeof(InputOption8X4Y_STF_3))
             {
-                this.outputIo8x4.EnumInputOption3 = typeof(InputOption8X4Y_STF_3);
+                this.ioSettings8X4Y_STF.EnumInputOption3 = typeof(InputOption8X4Y_STF_3);
             }
-            if (this.outputIo8x4.EnumInputOption4 != typeof(InputOption8X4Y_STF_4))
+            if (this.ioSettings8X4Y_STF.EnumInputOption4 != typeof(InputOption8X4Y_STF_4))
             {
-                this.outputIo8x4.EnumInputOption4 = typeof(InputOption8X4Y_STF_4);
+                this.ioSettings8X4Y_STF.EnumInputOption4 = typeof(InputOption8X4Y_STF_4);
             }
-            if (this.outputIo8x4.EnumInputOption6 != typeof(InputOption8X4Y_STF_6))
+            if (this.ioSettings8X4Y_STF.EnumInputOption6 != typeof(InputOption8X4Y_STF_6))
             {
-                this.outputIo8x4.EnumInputOption6 = typeof(InputOption8X4Y_STF_6);
-                this.outputIo8x4.InputOption6 = InputOption8X4Y_STF_6.NotUsed;
+                this.ioSettings8X4Y_STF.EnumInputOption6 = typeof(InputOption8X4Y_STF_6);
+                this.ioSettings8X4Y_STF.InputOption6 = InputOption8X4Y_STF_6.NotUsed;
             }
-            if (this.outputIo8x4.EnumInputOption7 != typeof(InputOption8X4Y_STF_7))
+            if (this.ioSettings8X4Y_STF.EnumInputOption7 != typeof(InputOption8X4Y_STF_7))
             {
-                this.outputIo8x4.EnumInputOption7 = typeof(InputOption8X4Y_STF_7);
-                this.outputIo8x4.InputOption7 = InputOption8X4Y_STF_7.NotUsed;
+                this.ioSettings8X4Y_STF.EnumInputOption7 = typeof(InputOption8X4Y_STF_7);
+                this.ioSettings8X4Y_STF.InputOption7 = InputOption8X4Y_STF_7.NotUsed;
             }
-            if (this.outputIo8x4.EnumInputOption8 != typeof(InputOption8X4Y_STF_8))
+            if (this.ioSettings8X4Y_STF.EnumInputOption8 != typeof(InputOption8X4Y_STF_8))
             {
-                this.outputIo8x4.EnumInputOption8 = typeof(InputOption8X4Y_STF_8);
-                this.outputIo8x4.InputOption8 = InputOption8X4Y_STF_8.NotUsed;
+                this.ioSettings8X4Y_STF.EnumInputOption8 = typeof(InputOption8X4Y_STF_8);
+                this.ioSettings8X4Y_STF.InputOption8 = InputOption8X4Y_STF_8.NotUsed;
             }
 
             if (this.WorkMode == WorkModeForAll.SCL && !this.baudRateControl.AutoExecuteQProgram)
             {
-                this.outputIo8x4.InputOption5Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_InputOption5);
-                if (this.outputIo8x4.EnumInputOption5 != typeof(InputOption8X4Y_STF_5ForSCLMode))
+                this.ioSettings8X4Y_STF.InputOption5Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_InputOption5);
+                if (this.ioSettings8X4Y_STF.EnumInputOption5 != typeof(InputOption8X4Y_STF_5ForSCLMode))
                 {
-                    this.outputIo8x4.EnumInputOption5 = typeof(InputOption8X4Y_STF_5ForSCLMode);
+                    this.ioSettings8X4Y_STF.EnumInputOption5 = typeof(InputOption8X4Y_STF_5ForSCLMode);
                 }
             }
             else
             {
-                this.outputIo8x4.InputOption5Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_InputOption5ForSCLMode);
-                if (this.outputIo8x4.EnumInputOption5 != typeof(InputOption8X4Y_STF_5))
+                this.ioSettings8X4Y_STF.InputOption5Name = Language.StringByID(R.ResPFunctionDefine_ActiveUI_InputOption5ForSCLMode);
+                if (this.ioSettings8X4Y_STF.EnumInputOption5 != typeof(InputOption8X4Y_STF_5))
                 {
-                    this.outputIo8x4.EnumInputOption5 = typeof(InputOption8X4Y_STF_5);
+                    this.ioSettings8X4Y_STF.EnumInputOption5 = typeof(InputOption8X4Y_STF_5);
                 }
             }
         }
@@ -437,13 +437,13 @@ namespace ELLATRO.SSQuickTuner.AppMain
         public bool Build8X4Y_STF_IO_ConfigurationToOtherConfigDataInfo(ref OtherConfigDataInfo otherConfigDataInfo)
         {
             if (otherConfigDataInfo == null) return false;
-            if (outputIo8x4.EnumInputOption3 == null || outputIo8x4.InputOption3 == null
-                || outputIo8x4.EnumInputOption4 == null || outputIo8x4.InputOption4 == null
-                || outputIo8x4.EnumInputOption5 == null || outputIo8x4.InputOption5 == null
-                || outputIo8x4.EnumOutputOption1 == null || outputIo8x4.OutputOption1 == null
-                || outputIo8x4.EnumOutputOption2 == null || outputIo8x4.OutputOption2 == null
-                || outputIo8x4.EnumOutputOption3 == null || outputIo8x4.OutputOption3 == null
-                || outputIo8x4.EnumOutputOption4 == null || outputIo8x4.OutputOption4 == null)
+            if (ioSettings8X4Y_STF.EnumInputOption3 == null || ioSettings8X4Y_STF.InputOption3 == null
+                || ioSettings8X4Y_STF.EnumInputOption4 == null || ioSettings8X4Y_STF.InputOption4 == null
+                || ioSettings8X4Y_STF.EnumInputOption5 == null || ioSettings8X4Y_STF.InputOption5 == null
+                || ioSettings8X4Y_STF.EnumOutputOption1 == null || ioSettings8X4Y_STF.OutputOption1 == null
+                || ioSettings8X4Y_STF.EnumOutputOption2 == null || ioSettings8X4Y_STF.OutputOption2 == null
+                || ioSettings8X4Y_STF.EnumOutputOption3 == null || ioSettings8X4Y_STF.OutputOption3 == null
+                || ioSettings8X4Y_STF.EnumOutputOption4 == null || ioSettings8X4Y_STF.OutputOption4 == null)
             {
                 return false;
             }
@@ -452,7 +452,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
 
             this.BuildDefineLimitToOtherConfigDataInfo(ref otherConfigDataInfo);
 
-            otherConfigDataInfo.SERVO_ENABLE.Value = Convert.ToInt32(outputIo8x4.InputOption5);
+            otherConfigDataInfo.SERVO_ENABLE.Value = Convert.ToInt32(ioSettings8X4Y_STF.InputOption5);
             if (workMode == WorkModeForAll.SCL)
             {
                 chk_UseModbus.Enabled = false;
@@ -460,14 +460,14 @@ namespace ELLATRO.SSQuickTuner.AppMain
                 otherConfigDataInfo.OPERATION_MODE.Value = 2;
                 if (baudRateControl.AutoExecuteQProgram)
                     otherConfigDataInfo.OPERATION_MODE.Value = 7;
-                else if (outputIo8x4.InputOption5.Equals(InputOption8X4Y_STF_5ForSCLMode.NotUsedServoOff))
+                else if (ioSettings8X4Y_STF.InputOption5.Equals(InputOption8X4Y_STF_5ForSCLMode.NotUsedServoOff))
                 {
                     otherConfigDataInfo.SERVO_ENABLE.Value = 3;
                     otherConfigDataInfo.OPERATION_MODE.Value = 5;
                 }
             }
 
-            var outPutOption1 = (OutputOption8X4Y_STF_1)outputIo8x4.OutputOption1;
+            var outPutOption1 = (OutputOption8X4Y_STF_1)ioSettings8X4Y_STF.OutputOption1;
             otherConfigDataInfo.ALARM_OUTPUT.Value = 3;
             otherConfigDataInfo.MOTION_OUTPUT1.Value = 3;
             if (outPutOption1 == OutputOption8X4Y_STF_1.ClosedOnFault || outPutOption1 == OutputOption8X4Y_STF_1.OpenOnFault)
@@ -477,7 +477,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
             else if (outPutOption1 == OutputOption8X4Y_STF_1.OpenWhenMoving)
                 otherConfigDataInfo.MOTION_OUTPUT1.Value = 2;
 
-            var outPutOption2 = (OutputOption8X4Y_STF_2)outputIo8x4.OutputOption2;
+            var outPutOption2 = (OutputOption8X4Y_STF_2)ioSettings8X4Y_STF.OutputOption2;
             otherConfigDataInfo.BRAKE_OUTPUT.Value = 3;
             otherConfigDataInfo.MOTION_OUTPUT2.Value = 3;
             if (outPutOption2 == OutputOption8X4Y_STF_2.ClosedToReleaseBrake || outPutOption2 == OutputOption8X4Y_STF_2.OpenToReleaseBrake)
@@ -487,8 +487,8 @@ namespace ELLATRO.SSQuickTuner.AppMain
             else if (outPutOption2 == OutputOption8X4Y_STF_2.OpenWhenMoving)
                 otherConfigDataInfo.MOTION_OUTPUT2.Value = 2;
 
-            otherConfigDataInfo.MOTION_OUTPUT3.Value = (int)(OutputOption8X4Y_STF_3)outputIo8x4.OutputOption3;
-            otherConfigDataInfo.MOTION_OUTPUT4.Value = (int)(OutputOption8X4Y_STF_4)outputIo8x4.OutputOption4;
+            otherConfigDataInfo.MOTION_OUTPUT3.Value = (int)(OutputOption8X4Y_STF_3)ioSettings8X4Y_STF.OutputOption3;
+            otherConfigDataInfo.MOTION_OUTPUT4.Value = (int)(OutputOption8X4Y_STF_4)ioSettings8X4Y_STF.OutputOption4;
             return true;
         }
 
@@ -561,33 +561,33 @@ namespace ELLATRO.SSQuickTuner.AppMain
         /// </summary>
         protected void DisplayInputOption8X4Y_STF(OtherConfigDataInfo otherConfigDataInfo)
         {
-            if (outputIo8x4.EnumInputOption3 == typeof(InputOption8X4Y_STF_3))
+            if (ioSettings8X4Y_STF.EnumInputOption3 == typeof(InputOption8X4Y_STF_3))
             {
                 if (Enum.IsDefined(typeof(InputOption8X4Y_STF_3), otherConfigDataInfo.DEFINE_LIMITS.Value))
                 {
-                    outputIo8x4.InputOption3 = (InputOption8X4Y_STF_3)otherConfigDataInfo.DEFINE_LIMITS.Value;
-                    outputIo8x4.InputOption4 = (InputOption8X4Y_STF_4)otherConfigDataInfo.DEFINE_LIMITS.Value;//设置时输入3、4一样
+                    ioSettings8X4Y_STF.InputOption3 = (InputOption8X4Y_STF_3)otherConfigDataInfo.DEFINE_LIMITS.Value;
+                    ioSettings8X4Y_STF.InputOption4 = (InputOption8X4Y_STF_4)otherConfigDataInfo.DEFINE_LIMITS.Value;//设置时输入3、4一样
                 }
                 else
                 {
-                    outputIo8x4.InputOption3 = InputOption8X4Y_STF_3.NotUsed;
-                    outputIo8x4.InputOption4 = InputOption8X4Y_STF_4.NotUsed;
+                    ioSettings8X4Y_STF.InputOption3 = InputOption8X4Y_STF_3.NotUsed;
+                    ioSettings8X4Y_STF.InputOption4 = InputOption8X4Y_STF_4.NotUsed;
                 }
             }
 
             if (WorkMode == WorkModeForAll.SCL && !baudRateControl.AutoExecuteQProgram)
             {
                 if (otherConfigDataInfo.SERVO_ENABLE.Value == 1 || otherConfigDataInfo.SERVO_ENABLE.Value == 2)
-                    outputIo8x4.InputOption5 = (InputOption8X4Y_STF_5ForSCLMode)otherConfigDataInfo.SERVO_ENABLE.Value;
+                    ioSettings8X4Y_STF.InputOption5 = (InputOption8X4Y_STF_5ForSCLMode)otherConfigDataInfo.SERVO_ENABLE.Value;
                 else if (otherConfigDataInfo.OPERATION_MODE.Value == 5 || otherConfigDataInfo.OPERATION_MODE.Value == 10)
-                    outputIo8x4.InputOption5 = InputOption8X4Y_STF_5ForSCLMode.NotUsedServoOff;
+                    ioSettings8X4Y_STF.InputOption5 = InputOption8X4Y_STF_5ForSCLMode.NotUsedServoOff;
                 else
-                    outputIo8x4.InputOption5 = InputOption8X4Y_STF_5ForSCLMode.NotUsedServoOn;
+                    ioSettings8X4Y_STF.InputOption5 = InputOption8X4Y_STF_5ForSCLMode.NotUsedServoOn;
             }
             else if (Enum.IsDefined(typeof(InputOption8X4Y_STF_5), otherConfigDataInfo.SERVO_ENABLE.Value))
-                outputIo8x4.InputOption5 = (InputOption8X4Y_STF_5)otherConfigDataInfo.SERVO_ENABLE.Value;
+                ioSettings8X4Y_STF.InputOption5 = (InputOption8X4Y_STF_5)otherConfigDataInfo.SERVO_ENABLE.Value;
             else
-                outputIo8x4.InputOption5 = InputOption8X4Y_STF_5.NotUsed;
+                ioSettings8X4Y_STF.InputOption5 = InputOption8X4Y_STF_5.NotUsed;
         }
 
         /// <summary>
@@ -699,29 +699,29 @@ namespace ELLATRO.SSQuickTuner.AppMain
         protected void DisplayOutputOption8X4Y_STF(OtherConfigDataInfo otherConfigDataInfo)
         {
             if (otherConfigDataInfo.ALARM_OUTPUT.Value == 1 || otherConfigDataInfo.ALARM_OUTPUT.Value == 2)
-                outputIo8x4.OutputOption1 = (OutputOption8X4Y_STF_1)otherConfigDataInfo.ALARM_OUTPUT.Value;
+                ioSettings8X4Y_STF.OutputOption1 = (OutputOption8X4Y_STF_1)otherConfigDataInfo.ALARM_OUTPUT.Value;
             else if (otherConfigDataInfo.MOTION_OUTPUT1.Value == 1)
-                outputIo8x4.OutputOption1 = OutputOption8X4Y_STF_1.ClosedWhenMoving;
+                ioSettings8X4Y_STF.OutputOption1 = OutputOption8X4Y_STF_1.ClosedWhenMoving;
             else if (otherConfigDataInfo.MOTION_OUTPUT1.Value == 2)
-                outputIo8x4.OutputOption1 = OutputOption8X4Y_STF_1.OpenWhenMoving;
+                ioSettings8X4Y_STF.OutputOption1 = OutputOption8X4Y_STF_1.OpenWhenMoving;
             else
-                outputIo8x4.OutputOption1 = OutputOption8X4Y_STF_1.NotUsed;
+                ioSettings8X4Y_STF.OutputOption1 = OutputOption8X4Y_STF_1.NotUsed;
             if (otherConfigDataInfo.BRAKE_OUTPUT.Value == 1 || otherConfigDataInfo.BRAKE_OUTPUT.Value == 2)
-                outputIo8x4.OutputOption2 = (OutputOption8X4Y_STF_2)otherConfigDataInfo.BRAKE_OUTPUT.Value;
+                ioSettings8X4Y_STF.OutputOption2 = (OutputOption8X4Y_STF_2)otherConfigDataInfo.BRAKE_OUTPUT.Value;
             else if (otherConfigDataInfo.MOTION_OUTPUT2.Value == 1)
-                outputIo8x4.OutputOption2 = OutputOption8X4Y_STF_2.ClosedWhenMoving;
+                ioSettings8X4Y_STF.OutputOption2 = OutputOption8X4Y_STF_2.ClosedWhenMoving;
             else if (otherConfigDataInfo.MOTION_OUTPUT2.Value == 2)
-                outputIo8x4.OutputOption2 = OutputOption8X4Y_STF_2.OpenWhenMoving;
+                ioSettings8X4Y_STF.OutputOption2 = OutputOption8X4Y_STF_2.OpenWhenMoving;
             else
-                outputIo8x4.OutputOption2 = OutputOption8X4Y_STF_2.NotUsed;
+                ioSettings8X4Y_STF.OutputOption2 = OutputOption8X4Y_STF_2.NotUsed;
             if (Enum.IsDefined(typeof(OutputOption8X4Y_STF_3), otherConfigDataInfo.MOTION_OUTPUT3.Value))
-                outputIo8x4.OutputOption3 = (OutputOption8X4Y_STF_3)otherConfigDataInfo.MOTION_OUTPUT3.Value;
+                ioSettings8X4Y_STF.OutputOption3 = (OutputOption8X4Y_STF_3)otherConfigDataInfo.MOTION_OUTPUT3.Value;
             else
-                outputIo8x4.OutputOption3 = OutputOption8X4Y_STF_3.NotUsed;
+                ioSettings8X4Y_STF.OutputOption3 = OutputOption8X4Y_STF_3.NotUsed;
             if (Enum.IsDefined(typeof(OutputOption8X4Y_STF_4), otherConfigDataInfo.MOTION_OUTPUT4.Value))
-                outputIo8x4.OutputOption4 = (OutputOption8X4Y_STF_4)otherConfigDataInfo.MOTION_OUTPUT4.Value;
+                ioSettings8X4Y_STF.OutputOption4 = (OutputOption8X4Y_STF_4)otherConfigDataInfo.MOTION_OUTPUT4.Value;
             else
-                outputIo8x4.OutputOption4 = OutputOption8X4Y_STF_4.NotUsed;
+                ioSettings8X4Y_STF.OutputOption4 = OutputOption8X4Y_STF_4.NotUsed;
         }
 
         #endregion

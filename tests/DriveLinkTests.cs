@@ -26,7 +26,7 @@ namespace SSQuickTuner.Tests
                 link.CommunicationType = CommunicationSettingsLite.EnumCommunicationTypeEx.RS232;
                 link.SerialPortName = serialPort;
             }
-            driver.Field<Button>("k95ReBOmsp").PerformClick();
+            driver.Field<Button>("btn_Connect").PerformClick();
         }
 
         private static void ConnectAndWait(FormDriver driver, Simulator simulator, string serialPort = null)
@@ -49,7 +49,7 @@ namespace SSQuickTuner.Tests
                 Assert.Equal(model, AppSettings.CurrentConnectedDriveModelInfo.ModelNo_ID);
                 Assert.Equal(firmware, driver.Field<TextBox>("txt_FirmwareRev").Text);
                 Assert.Equal("M-0400", driver.Field<TextBox>("txt_Motor").Text);
-                Assert.False(driver.Field<Button>("k95ReBOmsp").Enabled);
+                Assert.False(driver.Field<Button>("btn_Connect").Enabled);
                 if (AppSettings.CurrentConnectedDriveModelInfo.StepDrive_YN)
                 {
                     Assert.Equal(needTestMode, AppSettings.Is_STF_DSP83789_QNeedTestMode);
@@ -80,7 +80,7 @@ namespace SSQuickTuner.Tests
                     {
                         AppSettings.DataSyn = false;
                         AppSettings.CurrentAxisUIData.BAUDRATE.SCLCommand = "BDN";
-                        var edge = driver.Field<SampleEdgeControl>("loMRg3Such");
+                        var edge = driver.Field<SampleEdgeControl>("sampleEdgeControl");
                         edge.SampleEdge = SamplingEdge.FallingEdge;
                         ConnectAndWait(driver, simulator, link + "A");
                         Assert.Equal("BD", AppSettings.CurrentAxisUIData.BAUDRATE.SCLCommand);
@@ -111,7 +111,7 @@ namespace SSQuickTuner.Tests
                 Assert.Null(AppSettings.CurrentConnectedDriveModelInfo);
                 Assert.Null(AppSettings.CurrentSelectedDriveModelInfo);
                 Assert.Equal("", driver.Field<TextBox>("txt_FirmwareRev").Text);
-                Assert.True(driver.Field<Button>("k95ReBOmsp").Enabled);
+                Assert.True(driver.Field<Button>("btn_Connect").Enabled);
             }
         }
 

@@ -61,7 +61,7 @@ namespace SSQuickTuner.Tests
             yield return C("5X3Y_STF4Axis Torque", "inputSettings5X3Y", 105, 1, WorkModeForAll.Torque, 1,
                 new object[] { "I3", InputOption8X4Y_STF_3.LimitWhenClosed, "I4", InputOption8X4Y_STF_4.LimitWhenClosed, "I7", InputOption8X4Y_STF_7.NotUsed, "I8", InputOption8X4Y_STF_8.NotUsed, "O1", Y1.ClosedWhenMoving, "O2", B2.ClosedToReleaseBrake, "O3", OutputOption8X4Y_STF_3.ClosedWhenMoving },
                 new object[] { "MOTION_OUTPUT1", 1, "BRAKE_OUTPUT", 1, "MOTION_OUTPUT3", 1 });
-            yield return C("8X4Y_STF", "outputIo8x4", 106, 1, scl, 1,
+            yield return C("8X4Y_STF", "ioSettings8X4Y_STF", 106, 1, scl, 1,
                 new object[] { "I3", InputOption8X4Y_STF_3.LimitWhenClosed, "I4", InputOption8X4Y_STF_4.LimitWhenClosed, "I5", InputOption8X4Y_STF_5ForSCLMode.ServoOnWhenOpen, "O1", Y1.ClosedOnFault, "O2", Y2.ClosedWhenMoving, "O3", OutputOption8X4Y_STF_3.ClosedWhenMoving, "O4", OutputOption8X4Y_STF_4.OpenWhenMoving },
                 new object[] { "SERVO_ENABLE", 1, "OPERATION_MODE", 2, "MOTION_OUTPUT2", 1, "MOTION_OUTPUT4", 2 },
                 new object[] { "I1", InputOption8X4Y_STF_1.NotUsed, "I2", InputOption8X4Y_STF_2.NotUsed, "I6", InputOption8X4Y_STF_6.NotUsed });

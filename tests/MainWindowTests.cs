@@ -27,11 +27,11 @@ namespace SSQuickTuner.Tests
                 try
                 {
                     var driver = new FormDriver(form);
-                    Assert.True(driver.Field<Button>("k95ReBOmsp").Enabled);
-                    Assert.Equal("Connect", driver.Field<Button>("k95ReBOmsp").Text);
+                    Assert.True(driver.Field<Button>("btn_Connect").Enabled);
+                    Assert.Equal("Connect", driver.Field<Button>("btn_Connect").Text);
                     Assert.Equal("", driver.Field<TextBox>("txt_FirmwareRev").Text);
                     Assert.Equal(CommunicationSettingsLite.EnumCommunicationTypeEx.Ethernet, driver.Field<CommunicationSettingsLite>("uc_CommunicationSettingsMSeries").CommunicationType);
-                    var edge = driver.Field<SampleEdgeControl>("loMRg3Such");
+                    var edge = driver.Field<SampleEdgeControl>("sampleEdgeControl");
                     Assert.Equal(typeof(SamplingEdge), edge.EnumSampleEdge);
                     Assert.Equal(SamplingEdge.RisingEdge, edge.SampleEdge);
                     Assert.Equal(28, driver.Field<Control>("mainGroupBox").Controls.Count);
