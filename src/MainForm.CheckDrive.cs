@@ -35,7 +35,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
             try
             {
                 int intModelNumber = 0;
-                int intModelNumber1 = 0;
+                int intAxisSharedModelNumber = 0;
                 string strFIRMWARE_REV = string.Empty;
                 string strINFO = string.Empty;
 
@@ -94,18 +94,18 @@ namespace ELLATRO.SSQuickTuner.AppMain
                     int.TryParse(strINFO.Substring(4, 3), out intModelNumber);
                     // The letter maps to a number starting at 1: 'A' (65) gives 1 and 'B' (66)
                     // gives 2.
-                    intModelNumber1 = backInfo_INFO[7] - 65 + 1;
+                    intAxisSharedModelNumber = backInfo_INFO[7] - 65 + 1;
                 }
                 else
                 {
                     int.TryParse(strINFO.Substring(4, 4), out intModelNumber);
-                    intModelNumber1 = backInfo_INFO[8] - 65 + 1;
+                    intAxisSharedModelNumber = backInfo_INFO[8] - 65 + 1;
                 }
                 // Bytes below '@' would give a negative number, so they are raised to 1. '@'
                 // itself still gives 0.
-                if (intModelNumber1 < 0)
+                if (intAxisSharedModelNumber < 0)
                 {
-                    intModelNumber1 = 1;
+                    intAxisSharedModelNumber = 1;
                 }
                 if (uc_CommunicationSettingsMSeries.CommunicationType == CommunicationSettingsLite.EnumCommunicationTypeEx.Ethernet)
                 {
@@ -147,7 +147,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
                             // are used. Below 0x230000 no remap is done.
                             if (AppSettings.ARMBuildID >= 0x230000 && AppSettings.ARMBuildID < 0x640000)
                             {
-                                string filter1 = string.Format("Model={0} and FWNumber={1}", intModelNumber, intModelNumber1);
+                                string filter1 = string.Format("Model={0} and FWNumber={1}", intModelNumber, intAxisSharedModelNumber);
                                 DataRow[] rows1 = AppSettings.IPModelCompatibleRuleTable.Select(filter1);
 
                                 // A row is applied only when exactly one matches. Zero or several
@@ -155,17 +155,17 @@ namespace ELLATRO.SSQuickTuner.AppMain
                                 if (rows1 != null && rows1.Length == 1)
                                 {
                                     intModelNumber = Convert.ToInt32(rows1[0]["NewModel"]);
-                                    intModelNumber1 = Convert.ToInt32(rows1[0]["NewFWNumber"]);
+                                    intAxisSharedModelNumber = Convert.ToInt32(rows1[0]["NewFWNumber"]);
                                 }
                             }
                             else if (AppSettings.ARMBuildID >= 0x640000)
                             {
-                                string filter1 = string.Format("Model={0} and FWNumber={1}", intModelNumber, intModelNumber1);
+                                string filter1 = string.Format("Model={0} and FWNumber={1}", intModelNumber, intAxisSharedModelNumber);
                                 DataRow[] rows1 = AppSettings.IPModelCompatibleRuleTable.Select(filter1);
                                 if (rows1 != null && rows1.Length == 1)
                                 {
                                     intModelNumber = Convert.ToInt32(rows1[0]["NewModel2"]);
-                                    intModelNumber1 = Convert.ToInt32(rows1[0]["NewFWNumber2"]);
+                                    intAxisSharedModelNumber = Convert.ToInt32(rows1[0]["NewFWNumber2"]);
                                 }
                             }
 
@@ -176,14 +176,14 @@ namespace ELLATRO.SSQuickTuner.AppMain
 
                 // Drive Model Compatibility
 
-                string filter = string.Format("DriveModelNo={0} and DriveAxisSharedModelNo={1}", intModelNumber, intModelNumber1);
+                string filter = string.Format("DriveModelNo={0} and DriveAxisSharedModelNo={1}", intModelNumber, intAxisSharedModelNumber);
                 // This runs after the Ethernet remap, so it matches against numbers that may
                 // already have been converted. As above, only a single matching row is applied.
                 DataRow[] rows = AppSettings.DrivePartnumberConvertRuleTable.Select(filter);
                 if (rows != null && rows.Length == 1)
                 {
                     intModelNumber = Convert.ToInt32(rows[0]["AfterDriveModelNo"]);
-                    intModelNumber1 = Convert.ToInt32(rows[0]["AfterDriveAxisSharedModelNo"]);
+                    intAxisSharedModelNumber = Convert.ToInt32(rows[0]["AfterDriveAxisSharedModelNo"]);
                 }
 
                 txt_FirmwareRev.Text = strFIRMWARE_REV;
@@ -191,7 +191,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
                 #region Regular
                 // If the model pair is not accepted, the drive is handled as disconnected, the
                 // same as a bad ?INFO reply.
-                if (!SetDriveModelNo(intModelNumber, intModelNumber1, refreshDriveModel))
+                if (!SetDriveModelNo(intModelNumber, intAxisSharedModelNumber, refreshDriveModel))
                 {
                     AppState.DriveIsConnected = false;
                     AppSettings.CurrentConnectedDriveModelInfo = null;
