@@ -1,4 +1,3 @@
-using System;
 using ELLATRO.SSQuickTuner.Common.AppEnum;
 using ELLATRO.SSQuickTuner.Common;
 using ELLATRO.SSQuickTuner.BLL;
@@ -102,13 +101,13 @@ namespace ELLATRO.SSQuickTuner.AppMain
                     this.inputSettings5X3Y.EnumInputOption7 = typeof(InputOption8X4Y_STF_7ForEtherCAT);
                     // TouchProb is the default selection whenever the EtherCAT choice set is newly
                     // bound.
-                    this.inputSettings5X3Y.InputOption7 = (Enum)AppEnum.InputOption8X4Y_STF_7ForEtherCAT.TouchProb;
+                    this.inputSettings5X3Y.InputOption7 = AppEnum.InputOption8X4Y_STF_7ForEtherCAT.TouchProb;
                 }
 
                 if (this.inputSettings5X3Y.EnumInputOption8 != typeof(InputOption8X4Y_STF_8ForEtherCAT_WithEmgStop))
                 {
                     this.inputSettings5X3Y.EnumInputOption8 = typeof(InputOption8X4Y_STF_8ForEtherCAT_WithEmgStop);
-                    this.inputSettings5X3Y.InputOption8 = (Enum)AppEnum.InputOption8X4Y_STF_8ForEtherCAT_WithEmgStop.TouchProb;
+                    this.inputSettings5X3Y.InputOption8 = AppEnum.InputOption8X4Y_STF_8ForEtherCAT_WithEmgStop.TouchProb;
                 }
             }
             else
@@ -122,13 +121,13 @@ namespace ELLATRO.SSQuickTuner.AppMain
                     this.inputSettings5X3Y.EnumInputOption7 = typeof(InputOption8X4Y_STF_7);
                     // NotUsed is the default selection whenever the non-EtherCAT choice set is
                     // bound.
-                    this.inputSettings5X3Y.InputOption7 = (Enum)InputOption8X4Y_STF_7.NotUsed;
+                    this.inputSettings5X3Y.InputOption7 = InputOption8X4Y_STF_7.NotUsed;
                 }
 
                 if (this.inputSettings5X3Y.EnumInputOption8 != typeof(InputOption8X4Y_STF_8))
                 {
                     this.inputSettings5X3Y.EnumInputOption8 = typeof(InputOption8X4Y_STF_8);
-                    this.inputSettings5X3Y.InputOption8 = (Enum)InputOption8X4Y_STF_8.NotUsed;
+                    this.inputSettings5X3Y.InputOption8 = InputOption8X4Y_STF_8.NotUsed;
                 }
             }
         }
@@ -215,7 +214,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
                         if (this.inputSettings3X2Y.EnumInputOption7 != typeof(InputOption8X4Y_STF_7ForEtherCAT_WithEmgStop))
                         {
                             this.inputSettings3X2Y.EnumInputOption7 = typeof(InputOption8X4Y_STF_7ForEtherCAT_WithEmgStop);
-                            this.inputSettings3X2Y.InputOption7 = (Enum)AppEnum.InputOption8X4Y_STF_7ForEtherCAT_WithEmgStop.TouchProb1;
+                            this.inputSettings3X2Y.InputOption7 = AppEnum.InputOption8X4Y_STF_7ForEtherCAT_WithEmgStop.TouchProb1;
                         }
                     }
                     else if (!AppSettings.Is_STF4X_LaterThan210O_TP && !AppSettings.Is_STF2X_LaterThan220f_TP)
@@ -224,7 +223,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
                         if (this.inputSettings3X2Y.EnumInputOption7 != typeof(InputOption8X4Y_STF_7ForEtherCAT))
                         {
                             this.inputSettings3X2Y.EnumInputOption7 = typeof(InputOption8X4Y_STF_7ForEtherCAT);
-                            this.inputSettings3X2Y.InputOption7 = (Enum)AppEnum.InputOption8X4Y_STF_7ForEtherCAT.TouchProb;
+                            this.inputSettings3X2Y.InputOption7 = AppEnum.InputOption8X4Y_STF_7ForEtherCAT.TouchProb;
                         }
                     }
                     else
@@ -233,7 +232,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
                         if (this.inputSettings3X2Y.EnumInputOption7 != typeof(InputOption8X4Y_STF_7ForEtherCAT_LaterThan210O))
                         {
                             this.inputSettings3X2Y.EnumInputOption7 = typeof(InputOption8X4Y_STF_7ForEtherCAT_LaterThan210O);
-                            this.inputSettings3X2Y.InputOption7 = (Enum)AppEnum.InputOption8X4Y_STF_7ForEtherCAT_LaterThan210O.TouchProb1;
+                            this.inputSettings3X2Y.InputOption7 = AppEnum.InputOption8X4Y_STF_7ForEtherCAT_LaterThan210O.TouchProb1;
                         }
                     }
                     // ethercat 情况下不带 5的枚举定义
@@ -253,7 +252,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
                             this.inputSettings3X2Y.EnumInputOption7 = typeof(InputOption8X4Y_STF_7);
                             // NotUsed becomes the selection only when the plain choice set
                             // replaces a different type.
-                            this.inputSettings3X2Y.InputOption7 = (Enum)AppEnum.InputOption8X4Y_STF_7.NotUsed;
+                            this.inputSettings3X2Y.InputOption7 = AppEnum.InputOption8X4Y_STF_7.NotUsed;
                         }
                         // On Ethernet-capable drives terminal 5 has no choice set, as in the
                         // EtherCAT case.

@@ -312,8 +312,6 @@ namespace ELLATRO.SSQuickTuner.AppMain
                 return false;
             }
 
-            var workMode = this.WorkMode;
-
             // The velocity change value is copied from the 8x4 output control even for the 2X1Y
             // layout.
             otherConfigDataInfo.CHANGE_VM_VELOCITY.Value = ioSettings8X4Y_STF.ChangeSpeed5;
@@ -375,8 +373,6 @@ namespace ELLATRO.SSQuickTuner.AppMain
                 return false;
             }
 
-            var workMode = this.WorkMode;
-
             this.BuildDefineLimitToOtherConfigDataInfo(ref otherConfigDataInfo);
 
             //需要根据驱动器型号
@@ -419,8 +415,6 @@ namespace ELLATRO.SSQuickTuner.AppMain
                 // output, whatever option is chosen.
                 otherConfigDataInfo.MOTION_OUTPUT2.Value = 3;
                 otherConfigDataInfo.ALARM_OUTPUT.Value = 3;
-
-                var outPutOption2 = (AppEnum.OutputOption2X2Y_STF4XC_2)ioSettings2X2Y.OutputOption2;
             }
             #endregion
 

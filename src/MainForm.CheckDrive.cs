@@ -109,11 +109,9 @@ namespace ELLATRO.SSQuickTuner.AppMain
                 }
                 if (uc_CommunicationSettingsMSeries.CommunicationType == CommunicationSettingsLite.EnumCommunicationTypeEx.Ethernet)
                 {
-                    string strARMFW = string.Empty;
                     byte[] cmd = { 0x00, 0x63 };
-                    List<byte> back;
-                    back = new List<byte>();
-                    bool bResult = AppSettings.CurrentCommunicationWrapper.ExecuteCommand(
+                    List<byte> back = new List<byte>();
+                    AppSettings.CurrentCommunicationWrapper.ExecuteCommand(
                             new List<byte>(cmd),
                             AppSettings.returnActionFunction.EthernetACLAction,
                             13,
@@ -122,7 +120,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
                     // One retry if the first request returned nothing.
                     if (back.Count == 0)
                     {
-                        bResult = AppSettings.CurrentCommunicationWrapper.ExecuteCommand(
+                        AppSettings.CurrentCommunicationWrapper.ExecuteCommand(
                               new List<byte>(cmd),
                               AppSettings.returnActionFunction.EthernetACLAction,
                               13,
@@ -136,8 +134,6 @@ namespace ELLATRO.SSQuickTuner.AppMain
                         if (back[0] == 0x00 && back[1] == 0x63)
                         {
                             back.RemoveRange(0, 2);
-                            // From cmd this is 0 * 256 + 0x63 = 99.
-                            int deviceModel = cmd[0] * 256 + cmd[1];
                             // The four bytes after the echo form a big-endian build ID. For
                             // example, 00 23 00 00 gives 0x230000, the lower bound of the first
                             // range.

@@ -22,8 +22,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
         {
             // Position-table mode returns before any page is read, so DEFINE_LIMITS keeps whatever
             // value it came in with.
-            AppEnum.WorkModeForAll workModeForAll = WorkMode;
-            switch (workModeForAll)
+            switch (WorkMode)
             {
 				case AppEnum.WorkModeForAll.PositionTable:
 					return;

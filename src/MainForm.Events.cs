@@ -108,8 +108,6 @@ namespace ELLATRO.SSQuickTuner.AppMain
         /// </summary>
         protected void DisplayOutputOption6X3Y(OtherConfigDataInfo otherConfigDataInfo)
         {
-            var select = WorkMode;
-
             #region Alarm
 
             if (this.ioSettings6X3Y.EnumOutputOption1 == typeof(AppEnum.OutputOption6X3Y_1))
@@ -184,7 +182,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
                     // The value is read back from the selector and converted to its integer code,
                     // which is then compared against each output's current UI value to choose the
                     // colour.
-                    var option = (AppEnum.TachOutOption)this.ioSettings6X3Y.TachOutOption3;
+                    var option = this.ioSettings6X3Y.TachOutOption3;
                     var index = (int)option;
 
                     //同时设置3个下拉列表的值，免得还要手动调整其他Y端口的值
@@ -222,8 +220,6 @@ namespace ELLATRO.SSQuickTuner.AppMain
         /// </summary>
         protected void DisplayInputOption5X2Y_SSDCH_J_34578(OtherConfigDataInfo otherConfigDataInfo)
         {
-            var select = WorkMode;
-
             //34:DL40/none -
             if (this.ioSettingsSsdc8X4Y.EnumInputOption3 == typeof(AppEnum.InputOption8X4Y_SSDC_3_WithDL40))
             {
@@ -303,8 +299,6 @@ namespace ELLATRO.SSQuickTuner.AppMain
         /// </summary>
         protected void DisplayInputOption5X3Y_SSDC4Axis_34578(OtherConfigDataInfo otherConfigDataInfo)
         {
-            var select = WorkMode;
-
             #region DI3,4
 
             if (this.ioSettingsSsdc4Axis.EnumInputOption3 == typeof(AppEnum.InputOption8X4Y_SSDC_3_WithDL40))
