@@ -312,7 +312,7 @@ namespace ELLATRO.SSQuickTuner.AppMain
                 return false;
             }
 
-            // The velocity change value is copied from the 8x4 output control even for the 2X1Y
+            // The velocity change value is copied from the 8X4Y STF IO panel even for the 2X1Y
             // layout.
             otherConfigDataInfo.CHANGE_VM_VELOCITY.Value = ioSettings8X4Y_STF.ChangeSpeed5;
             this.BuildDefineLimitToOtherConfigDataInfo(ref otherConfigDataInfo);
